@@ -13,7 +13,7 @@ namespace Model {
   /// To add custom members to this class use the 'SubCategory' partial class.
   /// </remarks>
   [Serializable]
-  public abstract class SubCategoryDataRow : Entity, IRdbEntity {
+  public abstract partial class SubCategoryDataRow : Entity, IRdbEntity {
     
     /// <summary>
     /// DataRow constructor. Used only by IdeaBlade Entity Model entities.

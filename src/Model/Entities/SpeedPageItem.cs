@@ -5,16 +5,7 @@ using IdeaBlade.Util;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 
-  [System.SerializableAttribute()]
-  public sealed class SpeedPageItem : SpeedPageItemDataRow {
-    private SpeedPageItem() : this((System.Data.DataRowBuilder)null) {
-    }
-    
-    /// <summary>
-    /// For internal use by Entity Framework
-    /// </summary>
-    public SpeedPageItem (System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder){
-    }
+  public sealed partial class SpeedPageItem : SpeedPageItemDataRow {
     #region Custom Code
     public long ViewIndex {
       get {

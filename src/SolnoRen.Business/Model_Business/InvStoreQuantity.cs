@@ -16,7 +16,7 @@ namespace Model {
     /// The strongly-typed class used to represent and manipulate <see cref="InvStoreQuantity"/> entities on the client.
     /// </summary>
     [Serializable]
-    public sealed class InvStoreQuantity : InvStoreQuantityDataRow {
+    public sealed partial class InvStoreQuantity : InvStoreQuantityDataRow {
         private InvStoreQuantity() : this(null) {}
         /// <summary>
         /// Constructs a new <see cref="InvStoreQuantity"/> instance.

@@ -56,6 +56,8 @@ namespace Model
     /// <see cref="Entity.OnCreated"/>.</para>
     /// </remarks>
     protected WkstDailyTotalDataRow(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
+    private static new Entity.PropertyGetterCore<T> PropertyGetterCore<T>(Entity.PropertyGetterCore<T> pGetter) { return pGetter; }
+    private static new Entity.PropertySetterCore<T> PropertySetterCore<T>(Entity.PropertySetterCore<T> pSetter) { return pSetter; }
     #region Internal host methods
 
     [BindingBrowsable(false)]
