@@ -5,7 +5,7 @@ namespace Model {
   /// The relations between the mapped entities, named Parent_Child: parent type and key columns,
   /// child type and foreign-key columns.
   /// </summary>
-  public static partial class EntityRelations {
+  public static class EntityRelations {
     public static readonly EntityRelation AccountAudit_EpsSignature = new EntityRelation("AccountAudit_EpsSignature", typeof(AccountAudit), new string[] { "Id" }, typeof(EpsSignature), new string[] { "AccountAuditId" });
     public static readonly EntityRelation Addresses_CompanyLocation = new EntityRelation("Addresses_CompanyLocation", typeof(Addresses), new string[] { "AddressId" }, typeof(CompanyLocation), new string[] { "AddressId" });
     public static readonly EntityRelation Addresses_Customer = new EntityRelation("Addresses_Customer", typeof(Addresses), new string[] { "AddressId" }, typeof(Customer), new string[] { "AddressId" });
@@ -14,7 +14,9 @@ namespace Model {
     public static readonly EntityRelation Addresses_POHeader = new EntityRelation("Addresses_POHeader", typeof(Addresses), new string[] { "AddressId" }, typeof(POHeader), new string[] { "AddressId" });
     public static readonly EntityRelation Addresses_SOHeader = new EntityRelation("Addresses_SOHeader", typeof(Addresses), new string[] { "AddressId" }, typeof(SOHeader), new string[] { "ShipToAddressId" });
     public static readonly EntityRelation Addresses_Vendor = new EntityRelation("Addresses_Vendor", typeof(Addresses), new string[] { "AddressId" }, typeof(Vendor), new string[] { "AddressId" });
+    public static readonly EntityRelation Categories_Categories = new EntityRelation("Categories_Categories", typeof(Categories), new string[] { "CategoryCode" }, typeof(Categories), new string[] { "CorpCatgCode" });
     public static readonly EntityRelation Categories_Inventory = new EntityRelation("Categories_Inventory", typeof(Categories), new string[] { "CategoryCode" }, typeof(Inventory), new string[] { "CategoryCode" });
+    public static readonly EntityRelation Categories_ReceiptDetail = new EntityRelation("Categories_ReceiptDetail", typeof(Categories), new string[] { "CategoryCode" }, typeof(ReceiptDetail), new string[] { "CategoryCode" });
     public static readonly EntityRelation Categories_SubCategory = new EntityRelation("Categories_SubCategory", typeof(Categories), new string[] { "CategoryCode" }, typeof(SubCategory), new string[] { "CategoryCode" });
     public static readonly EntityRelation CompanyInfo_Addresses = new EntityRelation("CompanyInfo_Addresses", typeof(CompanyInfo), new string[] { "CompanyCode" }, typeof(Addresses), new string[] { "CompanyCode" });
     public static readonly EntityRelation CompanyInfo_Barcodes = new EntityRelation("CompanyInfo_Barcodes", typeof(CompanyInfo), new string[] { "CompanyCode" }, typeof(Barcodes), new string[] { "CompanyCode" });
@@ -88,22 +90,35 @@ namespace Model {
     public static readonly EntityRelation CompanyLocation_WkstMothlyTotal = new EntityRelation("CompanyLocation_WkstMothlyTotal", typeof(CompanyLocation), new string[] { "LocationId" }, typeof(WkstMothlyTotal), new string[] { "LocationId" });
     public static readonly EntityRelation CompanyLocation_WkstWeeklyTotal = new EntityRelation("CompanyLocation_WkstWeeklyTotal", typeof(CompanyLocation), new string[] { "LocationId" }, typeof(WkstWeeklyTotal), new string[] { "LocationId" });
     public static readonly EntityRelation CompanyLocation_Zout = new EntityRelation("CompanyLocation_Zout", typeof(CompanyLocation), new string[] { "LocationId" }, typeof(Zout), new string[] { "LocationId" });
+    public static readonly EntityRelation Customer_InvSN = new EntityRelation("Customer_InvSN", typeof(Customer), new string[] { "CustomerCode" }, typeof(InvSN), new string[] { "CustomerCode" });
+    public static readonly EntityRelation Customer_ReceiptHeader = new EntityRelation("Customer_ReceiptHeader", typeof(Customer), new string[] { "CustomerCode" }, typeof(ReceiptHeader), new string[] { "CustomerCode" });
     public static readonly EntityRelation Customer_SOHeader = new EntityRelation("Customer_SOHeader", typeof(Customer), new string[] { "CustomerCode" }, typeof(SOHeader), new string[] { "CustomerCode" });
     public static readonly EntityRelation Customer_ServiceHeader = new EntityRelation("Customer_ServiceHeader", typeof(Customer), new string[] { "CustomerCode" }, typeof(ServiceHeader), new string[] { "CustomerCode" });
     public static readonly EntityRelation Customer_ServiceObject = new EntityRelation("Customer_ServiceObject", typeof(Customer), new string[] { "CustomerCode" }, typeof(ServiceObject), new string[] { "CustomerCode" });
+    public static readonly EntityRelation Departments_Categories = new EntityRelation("Departments_Categories", typeof(Departments), new string[] { "DepartmentCode" }, typeof(Categories), new string[] { "DepartmentCode" });
+    public static readonly EntityRelation Departments_Departments = new EntityRelation("Departments_Departments", typeof(Departments), new string[] { "DepartmentCode" }, typeof(Departments), new string[] { "CorpDeptCode" });
     public static readonly EntityRelation Departments_Inventory = new EntityRelation("Departments_Inventory", typeof(Departments), new string[] { "DepartmentCode" }, typeof(Inventory), new string[] { "DepartmentCode" });
     public static readonly EntityRelation Employee_CashDrawerAudit = new EntityRelation("Employee_CashDrawerAudit", typeof(Employee), new string[] { "EmployeeId" }, typeof(CashDrawerAudit), new string[] { "EmployeeId" });
     public static readonly EntityRelation Employee_CashDrawerCount = new EntityRelation("Employee_CashDrawerCount", typeof(Employee), new string[] { "EmployeeId" }, typeof(CashDrawerCount), new string[] { "EmployeeId" });
     public static readonly EntityRelation Employee_EmployeeAssignStore = new EntityRelation("Employee_EmployeeAssignStore", typeof(Employee), new string[] { "EmployeeId" }, typeof(EmployeeAssignStore), new string[] { "EmployeeId" });
+    public static readonly EntityRelation Employee_EmployeeRole = new EntityRelation("Employee_EmployeeRole", typeof(Employee), new string[] { "EmployeeId" }, typeof(EmployeeRole), new string[] { "EmployeeId" });
+    public static readonly EntityRelation Employee_InvQtyAudit = new EntityRelation("Employee_InvQtyAudit", typeof(Employee), new string[] { "EmployeeId" }, typeof(InvQtyAudit), new string[] { "ModifiedBy" });
     public static readonly EntityRelation Employee_LoyaltyAudit = new EntityRelation("Employee_LoyaltyAudit", typeof(Employee), new string[] { "EmployeeId" }, typeof(LoyaltyAudit), new string[] { "EmployeeId" });
+    public static readonly EntityRelation Employee_POHeader = new EntityRelation("Employee_POHeader", typeof(Employee), new string[] { "EmployeeId" }, typeof(POHeader), new string[] { "EmployeeId" });
+    public static readonly EntityRelation Employee_ReceiptDetail = new EntityRelation("Employee_ReceiptDetail", typeof(Employee), new string[] { "EmployeeId" }, typeof(ReceiptDetail), new string[] { "EmployeeId" });
+    public static readonly EntityRelation Employee_ReceiptHeader = new EntityRelation("Employee_ReceiptHeader", typeof(Employee), new string[] { "EmployeeId" }, typeof(ReceiptHeader), new string[] { "CreatedBy" });
+    public static readonly EntityRelation Employee_ReceiptHeader_1 = new EntityRelation("Employee_ReceiptHeader_1", typeof(Employee), new string[] { "EmployeeId" }, typeof(ReceiptHeader), new string[] { "VoidBy" });
     public static readonly EntityRelation Employee_ReceiptStaff = new EntityRelation("Employee_ReceiptStaff", typeof(Employee), new string[] { "EmployeeId" }, typeof(ReceiptStaff), new string[] { "EmployeeId" });
     public static readonly EntityRelation Employee_ReceiptTender = new EntityRelation("Employee_ReceiptTender", typeof(Employee), new string[] { "EmployeeId" }, typeof(ReceiptTender), new string[] { "EmployeeId" });
+    public static readonly EntityRelation Employee_ReceivingHeader = new EntityRelation("Employee_ReceivingHeader", typeof(Employee), new string[] { "EmployeeId" }, typeof(ReceivingHeader), new string[] { "EmployeeId" });
     public static readonly EntityRelation Employee_RequestStockHeader = new EntityRelation("Employee_RequestStockHeader", typeof(Employee), new string[] { "EmployeeId" }, typeof(RequestStockHeader), new string[] { "EmployeeId" });
     public static readonly EntityRelation Employee_SODetail = new EntityRelation("Employee_SODetail", typeof(Employee), new string[] { "EmployeeId" }, typeof(SODetail), new string[] { "EmployeeId" });
     public static readonly EntityRelation Employee_SOHeader = new EntityRelation("Employee_SOHeader", typeof(Employee), new string[] { "EmployeeId" }, typeof(SOHeader), new string[] { "EmployeeId" });
     public static readonly EntityRelation Employee_SOHeader_1 = new EntityRelation("Employee_SOHeader_1", typeof(Employee), new string[] { "EmployeeId" }, typeof(SOHeader), new string[] { "CashierId" });
     public static readonly EntityRelation Employee_ServiceHeader = new EntityRelation("Employee_ServiceHeader", typeof(Employee), new string[] { "EmployeeId" }, typeof(ServiceHeader), new string[] { "EmployeeId" });
     public static readonly EntityRelation Employee_ServiceTender = new EntityRelation("Employee_ServiceTender", typeof(Employee), new string[] { "EmployeeId" }, typeof(ServiceTender), new string[] { "EmployeeId" });
+    public static readonly EntityRelation Employee_TimeClock = new EntityRelation("Employee_TimeClock", typeof(Employee), new string[] { "EmployeeId" }, typeof(TimeClock), new string[] { "EmployeeId" });
+    public static readonly EntityRelation Employee_TransferHeader = new EntityRelation("Employee_TransferHeader", typeof(Employee), new string[] { "EmployeeId" }, typeof(TransferHeader), new string[] { "EmployeeId" });
     public static readonly EntityRelation Employee_Zout = new EntityRelation("Employee_Zout", typeof(Employee), new string[] { "EmployeeId" }, typeof(Zout), new string[] { "EmployeeId" });
     public static readonly EntityRelation InvGroup_CashDrawerCount = new EntityRelation("InvGroup_CashDrawerCount", typeof(InvGroup), new string[] { "InvGroupId" }, typeof(CashDrawerCount), new string[] { "InvGroupId" });
     public static readonly EntityRelation InvGroup_CompanyLocation = new EntityRelation("InvGroup_CompanyLocation", typeof(InvGroup), new string[] { "InvGroupId" }, typeof(CompanyLocation), new string[] { "InvGroupId" });
@@ -126,6 +141,7 @@ namespace Model {
     public static readonly EntityRelation InvGroup_WkstMothlyTotal = new EntityRelation("InvGroup_WkstMothlyTotal", typeof(InvGroup), new string[] { "InvGroupId" }, typeof(WkstMothlyTotal), new string[] { "InvGroupId" });
     public static readonly EntityRelation InvGroup_WkstWeeklyTotal = new EntityRelation("InvGroup_WkstWeeklyTotal", typeof(InvGroup), new string[] { "InvGroupId" }, typeof(WkstWeeklyTotal), new string[] { "InvGroupId" });
     public static readonly EntityRelation InvGroup_Zout = new EntityRelation("InvGroup_Zout", typeof(InvGroup), new string[] { "InvGroupId" }, typeof(Zout), new string[] { "InvGroupId" });
+    public static readonly EntityRelation InvSN_ReceiptDetail = new EntityRelation("InvSN_ReceiptDetail", typeof(InvSN), new string[] { "InvSNId" }, typeof(ReceiptDetail), new string[] { "InvSNId" });
     public static readonly EntityRelation InvStoreQuantity_InvSN = new EntityRelation("InvStoreQuantity_InvSN", typeof(InvStoreQuantity), new string[] { "Id" }, typeof(InvSN), new string[] { "InvQtyId" });
     public static readonly EntityRelation Inventory_Barcodes = new EntityRelation("Inventory_Barcodes", typeof(Inventory), new string[] { "ItemNum" }, typeof(Barcodes), new string[] { "ItemNum" });
     public static readonly EntityRelation Inventory_InvKitItems = new EntityRelation("Inventory_InvKitItems", typeof(Inventory), new string[] { "ItemNum" }, typeof(InvKitItems), new string[] { "ItemNum" });
@@ -146,16 +162,28 @@ namespace Model {
     public static readonly EntityRelation Inventory_SpeedPageItem = new EntityRelation("Inventory_SpeedPageItem", typeof(Inventory), new string[] { "ItemNum" }, typeof(SpeedPageItem), new string[] { "ItemNum" });
     public static readonly EntityRelation Inventory_TransferDetail = new EntityRelation("Inventory_TransferDetail", typeof(Inventory), new string[] { "ItemNum" }, typeof(TransferDetail), new string[] { "ItemNum" });
     public static readonly EntityRelation Loyalty_LoyaltyAudit = new EntityRelation("Loyalty_LoyaltyAudit", typeof(Loyalty), new string[] { "Id" }, typeof(LoyaltyAudit), new string[] { "LoyaltyId" });
+    public static readonly EntityRelation POHeader_PODetail = new EntityRelation("POHeader_PODetail", typeof(POHeader), new string[] { "Id" }, typeof(PODetail), new string[] { "POId" });
+    public static readonly EntityRelation POHeader_POHeader = new EntityRelation("POHeader_POHeader", typeof(POHeader), new string[] { "Id" }, typeof(POHeader), new string[] { "ParentPoId" });
+    public static readonly EntityRelation POHeader_ReceivingHeader = new EntityRelation("POHeader_ReceivingHeader", typeof(POHeader), new string[] { "Id" }, typeof(ReceivingHeader), new string[] { "POId" });
+    public static readonly EntityRelation POHeader_TransferHeader = new EntityRelation("POHeader_TransferHeader", typeof(POHeader), new string[] { "Id" }, typeof(TransferHeader), new string[] { "PoHeaderId" });
     public static readonly EntityRelation PackagesGroup_PackagesItem = new EntityRelation("PackagesGroup_PackagesItem", typeof(PackagesGroup), new string[] { "Id" }, typeof(PackagesItem), new string[] { "PackagesGroupId" });
     public static readonly EntityRelation PackagesGroup_ReceiptPackItem = new EntityRelation("PackagesGroup_ReceiptPackItem", typeof(PackagesGroup), new string[] { "Id" }, typeof(ReceiptPackItem), new string[] { "PackageGroupId" });
     public static readonly EntityRelation ReceiptCharge_EpsSignature = new EntityRelation("ReceiptCharge_EpsSignature", typeof(ReceiptCharge), new string[] { "Id" }, typeof(EpsSignature), new string[] { "ReceiptChargeId" });
+    public static readonly EntityRelation ReceiptDetail_InvSN = new EntityRelation("ReceiptDetail_InvSN", typeof(ReceiptDetail), new string[] { "Id" }, typeof(InvSN), new string[] { "ReceiptDetailId" });
+    public static readonly EntityRelation ReceiptDetail_InvSN_1 = new EntityRelation("ReceiptDetail_InvSN_1", typeof(ReceiptDetail), new string[] { "Id" }, typeof(InvSN), new string[] { "ReceiptDetailIdReturn" });
+    public static readonly EntityRelation ReceiptDetail_ReceiptDetail = new EntityRelation("ReceiptDetail_ReceiptDetail", typeof(ReceiptDetail), new string[] { "Id" }, typeof(ReceiptDetail), new string[] { "ReturnDetailId" });
     public static readonly EntityRelation ReceiptDetail_ReceiptGiftCard = new EntityRelation("ReceiptDetail_ReceiptGiftCard", typeof(ReceiptDetail), new string[] { "Id" }, typeof(ReceiptGiftCard), new string[] { "ReceiptDetailId" });
     public static readonly EntityRelation ReceiptDetail_ReceiptPackItem = new EntityRelation("ReceiptDetail_ReceiptPackItem", typeof(ReceiptDetail), new string[] { "Id" }, typeof(ReceiptPackItem), new string[] { "ReceiptDetailId" });
+    public static readonly EntityRelation ReceiptHeader_ReceiptDetail = new EntityRelation("ReceiptHeader_ReceiptDetail", typeof(ReceiptHeader), new string[] { "LocationId", "ReceiptNum" }, typeof(ReceiptDetail), new string[] { "LocationId", "ReceiptNum" });
+    public static readonly EntityRelation ReceiptHeader_ReceiptHeader = new EntityRelation("ReceiptHeader_ReceiptHeader", typeof(ReceiptHeader), new string[] { "Id" }, typeof(ReceiptHeader), new string[] { "OrigRecId" });
     public static readonly EntityRelation ReceiptHeader_ReceiptStaff = new EntityRelation("ReceiptHeader_ReceiptStaff", typeof(ReceiptHeader), new string[] { "LocationId", "ReceiptNum" }, typeof(ReceiptStaff), new string[] { "LocationId", "ReceiptNum" });
     public static readonly EntityRelation ReceiptHeader_ReceiptTender = new EntityRelation("ReceiptHeader_ReceiptTender", typeof(ReceiptHeader), new string[] { "LocationId", "ReceiptNum" }, typeof(ReceiptTender), new string[] { "LocationId", "ReceiptNum" });
     public static readonly EntityRelation ReceiptTender_ReceiptCharge = new EntityRelation("ReceiptTender_ReceiptCharge", typeof(ReceiptTender), new string[] { "Id" }, typeof(ReceiptCharge), new string[] { "TenderID" });
     public static readonly EntityRelation ReceiptTender_ReceiptGiftCard = new EntityRelation("ReceiptTender_ReceiptGiftCard", typeof(ReceiptTender), new string[] { "Id" }, typeof(ReceiptGiftCard), new string[] { "ReceiptTenderId" });
+    public static readonly EntityRelation ReceivingDetail_InvSN = new EntityRelation("ReceivingDetail_InvSN", typeof(ReceivingDetail), new string[] { "Id" }, typeof(InvSN), new string[] { "ReceiveDetailId" });
+    public static readonly EntityRelation ReceivingHeader_ReceivingDetail = new EntityRelation("ReceivingHeader_ReceivingDetail", typeof(ReceivingHeader), new string[] { "LocationId", "ReceivingNum" }, typeof(ReceivingDetail), new string[] { "LocationId", "ReceivingNum" });
     public static readonly EntityRelation RequestStockHeader_RequestStockDetail = new EntityRelation("RequestStockHeader_RequestStockDetail", typeof(RequestStockHeader), new string[] { "Id" }, typeof(RequestStockDetail), new string[] { "RequestHeaderId" });
+    public static readonly EntityRelation Role_EmployeeRole = new EntityRelation("Role_EmployeeRole", typeof(Role), new string[] { "Id" }, typeof(EmployeeRole), new string[] { "RoleId" });
     public static readonly EntityRelation Role_RoleRights = new EntityRelation("Role_RoleRights", typeof(Role), new string[] { "Id" }, typeof(RoleRights), new string[] { "RoleId" });
     public static readonly EntityRelation SODetail_InvSN = new EntityRelation("SODetail_InvSN", typeof(SODetail), new string[] { "Id" }, typeof(InvSN), new string[] { "SODetailId" });
     public static readonly EntityRelation SODetail_ReceiptDetail = new EntityRelation("SODetail_ReceiptDetail", typeof(SODetail), new string[] { "Id" }, typeof(ReceiptDetail), new string[] { "ReturnSoDetailId" });
@@ -188,7 +216,12 @@ namespace Model {
     public static readonly EntityRelation TaxGroups_Customer = new EntityRelation("TaxGroups_Customer", typeof(TaxGroups), new string[] { "TaxGroupId" }, typeof(Customer), new string[] { "TaxGroupId" });
     public static readonly EntityRelation TaxGroups_InvGroup = new EntityRelation("TaxGroups_InvGroup", typeof(TaxGroups), new string[] { "TaxGroupId" }, typeof(InvGroup), new string[] { "TaxGroupId" });
     public static readonly EntityRelation TaxGroups_TaxGroupItems = new EntityRelation("TaxGroups_TaxGroupItems", typeof(TaxGroups), new string[] { "TaxGroupId" }, typeof(TaxGroupItems), new string[] { "TaxGroupId" });
+    public static readonly EntityRelation Tenders_TenderType = new EntityRelation("Tenders_TenderType", typeof(Tenders), new string[] { "Id" }, typeof(TenderType), new string[] { "TenderId" });
+    public static readonly EntityRelation TransferDetail_InvSN = new EntityRelation("TransferDetail_InvSN", typeof(TransferDetail), new string[] { "Id" }, typeof(InvSN), new string[] { "TransferDetailId" });
+    public static readonly EntityRelation TransferHeader_TransferDetail = new EntityRelation("TransferHeader_TransferDetail", typeof(TransferHeader), new string[] { "TransferId" }, typeof(TransferDetail), new string[] { "TransferId" });
     public static readonly EntityRelation Vendor_Inventory = new EntityRelation("Vendor_Inventory", typeof(Vendor), new string[] { "VendorCode" }, typeof(Inventory), new string[] { "VendorCode" });
+    public static readonly EntityRelation Vendor_POHeader = new EntityRelation("Vendor_POHeader", typeof(Vendor), new string[] { "VendorCode" }, typeof(POHeader), new string[] { "VendorCode" });
+    public static readonly EntityRelation Vendor_ReceivingHeader = new EntityRelation("Vendor_ReceivingHeader", typeof(Vendor), new string[] { "VendorCode" }, typeof(ReceivingHeader), new string[] { "VendorCode" });
     public static readonly EntityRelation Vendor_SOHeader = new EntityRelation("Vendor_SOHeader", typeof(Vendor), new string[] { "VendorCode" }, typeof(SOHeader), new string[] { "VendorId" });
   }
 }

@@ -50,8 +50,12 @@ namespace IdeaBlade.Persistence {
       }
     }
 
-    protected DataColumn GetColumn(string columnName, bool flag) {
-      return Columns[columnName];
+    /// <summary>The table's column of that name. A column the table maps but its row type does not expose
+    /// is added on first use, untyped (text).</summary>
+    protected DataColumn GetColumn(string columnName, bool addIfMissing) {
+      DataColumn column = Columns[columnName];
+      if (column == null && addIfMissing) column = Columns.Add(columnName);
+      return column;
     }
 
     protected virtual TableMappingInfo CreateTableMappingInfo() {
