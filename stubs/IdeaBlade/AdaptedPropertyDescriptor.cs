@@ -26,11 +26,6 @@ namespace IdeaBlade.Util {
       mComponentType = componentType;
     }
 
-    /// <summary>The property path from the root type, e.g. "Employee.FirstName".</summary>
-    public string PropertyPath {
-      get { return mParent == null ? "" : (mParent.mParent == null ? Name : mParent.PropertyPath + "." + Name); }
-    }
-
     public override Type ComponentType {
       get { return mComponentType; }
     }

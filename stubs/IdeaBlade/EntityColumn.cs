@@ -10,17 +10,11 @@ namespace IdeaBlade.Persistence {
       : this(entityType, columnName, dataType, allowNull, isPrimaryKey, isAutoIncrement, DataSourceAccessType.ReadWrite) { }
 
     public EntityColumn(Type entityType, string columnName, Type dataType, bool allowNull, bool isPrimaryKey, bool isAutoIncrement, DataSourceAccessType accessType) {
-      EntityType = entityType;
       ColumnName = columnName;
       DataType = dataType;
-      AllowNull = allowNull;
-      IsPrimaryKey = isPrimaryKey;
     }
 
-    public Type EntityType { get; private set; }
     public string ColumnName { get; private set; }
     public Type DataType { get; private set; }
-    public bool AllowNull { get; private set; }
-    public bool IsPrimaryKey { get; private set; }
   }
 }

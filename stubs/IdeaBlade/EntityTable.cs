@@ -1,7 +1,5 @@
 // Stand-in for IdeaBlade DevForce Classic: IdeaBlade.Persistence.EntityTable, the base of every DataTable of the model.
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -21,11 +19,6 @@ namespace IdeaBlade.Persistence {
 
     public virtual string DataSourceKeyName {
       get { return "default"; }
-    }
-
-    /// <summary>The type of the entities this table holds.</summary>
-    public Type EntityType {
-      get { return GetRowType(); }
     }
 
     /// <summary>The table's mapping info, made by CreateTableMappingInfo then UpdateTableMappingInfo on first use.</summary>
