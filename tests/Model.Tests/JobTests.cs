@@ -84,7 +84,7 @@ namespace Model.Tests {
     }
 
     [Fact]
-    public void AddressLinesComeFromTheRelatedAddress() {
+    public void DerivedPropertiesReadThroughTheRelatedEntities() {
       var pm = new PersistenceManager();
       Addresses address = Addresses.Create(pm, 1);
       address.Address1 = " 12 Main Street ";
@@ -102,6 +102,26 @@ namespace Model.Tests {
       Assert.Equal("Springfield, IL 62701", employee.CityStateZip);
       Assert.Equal("12 Main Street", customer.Address1);
       Assert.Equal("Springfield, IL 62701", customer.CityStateZip);
+
+      var store = (InvGroup)pm.CreateEntity(typeof(InvGroup));
+      pm.GenerateId(store, InvGroupDataRow.InvGroupIdEntityColumn);
+      store.AddToManager();
+      store.Addresses = address;
+      var location = (CompanyLocation)pm.CreateEntity(typeof(CompanyLocation));
+      pm.GenerateId(location, CompanyLocationDataRow.LocationIdEntityColumn);
+      location.AddToManager();
+      location.InvGroup = store;
+      ReceiptHeader receipt = ReceiptHeader.Create(pm, 1, location.LocationId, 1000, eReceiptType.Sale, null);
+      Assert.Equal("12 Main Street", receipt.Address1);
+      Assert.Equal("Springfield, IL 62701", receipt.CityStateZip);
+
+      var vendor = (Vendor)pm.CreateEntity(typeof(Vendor));
+      pm.GenerateId(vendor, VendorDataRow.VendorCodeEntityColumn);
+      vendor.AddToManager();
+      vendor.Company = "Acme Supply";
+      Inventory item = Inventory.Create(pm, 1);
+      item.Vendor = vendor;
+      Assert.Equal("Acme Supply", item.VendorName);
     }
 
     [Fact]
