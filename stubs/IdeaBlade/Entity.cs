@@ -1,5 +1,6 @@
 // Stand-in for IdeaBlade DevForce Classic: IdeaBlade.Persistence.Entity, the base of every DataRow of the model.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
@@ -58,32 +59,22 @@ namespace IdeaBlade.Persistence {
     /// <summary>The cached parent whose key equals this row's foreign key, else T's null entity.</summary>
     protected T GetParent<T>(EntityRelation relation, QueryStrategy strategy) where T : Entity {
       EntityTable parents = PersistenceManager.GetTable(typeof(T));
-      object[] key = relation.ChildColumnNames.Select(name => this[name]).ToArray();
-      if (key.All(k => k != DBNull.Value)) {
-        foreach (DataRow row in parents.Rows) {
-          if (row.RowState != DataRowState.Deleted && Matches(row, relation.ParentColumnNames, key)) return (T)row;
-        }
-      }
-      return (T)parents.NullEntity;
+      return (T)(RowsMatching(parents, relation.ParentColumnNames, relation.ChildColumnNames).FirstOrDefault() ?? parents.NullEntity);
     }
 
     /// <summary>The cached children whose foreign key equals this row's key.</summary>
     protected ReadOnlyEntityList<T> GetManagedChildren<T>(EntityRelation relation) where T : Entity {
-      EntityTable children = PersistenceManager.GetTable(typeof(T));
-      object[] key = relation.ParentColumnNames.Select(name => this[name]).ToArray();
       EntityList<T> result = new EntityList<T>();
-      if (key.All(k => k != DBNull.Value)) {
-        result.AddRange(children.Rows.Cast<DataRow>()
-          .Where(row => row.RowState != DataRowState.Deleted && Matches(row, relation.ChildColumnNames, key)).Cast<T>());
-      }
+      result.AddRange(RowsMatching(PersistenceManager.GetTable(typeof(T)), relation.ChildColumnNames, relation.ParentColumnNames).Cast<T>());
       return new ReadOnlyEntityList<T>(result);
     }
 
-    private static bool Matches(DataRow row, string[] columnNames, object[] key) {
-      for (int i = 0; i < columnNames.Length; i++) {
-        if (!SameValue(row[columnNames[i]], key[i])) return false;
-      }
-      return true;
+    /// <summary>The rows of the table whose columns equal this row's own columns; none where one of these is null.</summary>
+    private IEnumerable<Entity> RowsMatching(EntityTable table, string[] columnNames, string[] ownColumnNames) {
+      object[] key = ownColumnNames.Select(name => this[name]).ToArray();
+      if (key.Any(k => k == DBNull.Value)) return Enumerable.Empty<Entity>();
+      return table.Rows.Cast<Entity>().Where(row => row.RowState != DataRowState.Deleted
+        && Enumerable.Range(0, key.Length).All(i => SameValue(row[columnNames[i]], key[i])));
     }
 
     /// <summary>Compares two column values as the database would: nulls are equal to nulls only,

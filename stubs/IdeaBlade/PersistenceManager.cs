@@ -35,10 +35,6 @@ namespace IdeaBlade.Persistence {
     /// <summary>Gives the entity a value of the column unique in its table.</summary>
     public void GenerateId(Entity entity, EntityColumn idColumn) {
       DataColumn column = entity.Table.Columns[idColumn.ColumnName];
-      if (column.DataType == typeof(Guid)) {
-        entity[column] = Guid.NewGuid();
-        return;
-      }
       long next = 1;
       foreach (DataRow row in entity.Table.Rows) {
         long value;
