@@ -104,7 +104,7 @@ namespace Model {
                 {
                     string procName = (string)pArgs[0];
                     
-                    string sql = "IF OBJECT_ID(?, 'U') IS NOT NULL SELECT 'true' ELSE SELECT 'false'";
+                    string sql = "IF OBJECT_ID(?, 'P') IS NOT NULL SELECT 'true' ELSE SELECT 'false'";
 
                     dbCommand = new OleDbCommand(sql, oledbConnection);
                     dbCommand.CommandType = CommandType.Text;
@@ -127,7 +127,7 @@ namespace Model {
                     bool rValue = false;
                     rValue = Convert.ToBoolean(dbCommand.ExecuteScalar());
 
-                    if (rValue)
+                    if (!rValue)
                         return "Is Null";
 
                     return "Exists";
