@@ -114,6 +114,8 @@ namespace Model.Tests {
       ReceiptHeader receipt = ReceiptHeader.Create(pm, 1, location.LocationId, 1000, eReceiptType.Sale, null);
       Assert.Equal("12 Main Street", receipt.Address1);
       Assert.Equal("Springfield, IL 62701", receipt.CityStateZip);
+      receipt.SubTotal = 50m;
+      Assert.Equal(50m, receipt.SubTotalAdj);
 
       var vendor = (Vendor)pm.CreateEntity(typeof(Vendor));
       pm.GenerateId(vendor, VendorDataRow.VendorCodeEntityColumn);

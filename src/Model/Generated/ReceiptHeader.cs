@@ -321,7 +321,7 @@ namespace Model {
             {
                 try
                 {
-                    return SubTotal.Value - ReceiptDiscAmt.Value;
+                    return SubTotal.Value - ReceiptDiscAmt.GetValueOrDefault();
                 }
                 catch
                 {
