@@ -91,7 +91,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="RequestStockDetail"/> entities.
     /// </summary>
-    [RelationProperty("RequestStockHeader_RequestStockDetail", QueryDirection.ChildrenOnly)]
+    [RelationProperty("RequestStockHeader_RequestStockDetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<RequestStockDetail> RequestStockDetails
     {
       get
@@ -109,7 +109,7 @@ namespace Model
 	/// <summary>
     /// Gets or sets the related <see cref="CompanyLocation"/> entity.
     /// </summary>
-    [RelationProperty("CompanyLocation_RequestStockHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyLocation_RequestStockHeader", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation
     {
       get
@@ -145,7 +145,7 @@ namespace Model
 	/// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_RequestStockHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_RequestStockHeader", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -181,7 +181,7 @@ namespace Model
 	/// <summary>
     /// Gets or sets the related <see cref="Employee"/> entity.
     /// </summary>
-    [RelationProperty("Employee_RequestStockHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("Employee_RequestStockHeader", QueryDirection.ParentQuery)]
     public virtual Employee Employee
     {
       get
@@ -217,7 +217,7 @@ namespace Model
 	/// <summary>
     /// Gets or sets the related <see cref="InvGroup"/> entity.
     /// </summary>
-    [RelationProperty("InvGroup_RequestStockHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("InvGroup_RequestStockHeader", QueryDirection.ParentQuery)]
     public virtual InvGroup InvGroup
     {
       get

@@ -85,7 +85,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="EmployeeRole"/> entities.
     /// </summary>
-    [RelationProperty("Role_EmployeeRole", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Role_EmployeeRole", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<EmployeeRole> EmployeeRoles
     {
       get
@@ -103,7 +103,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="RoleRights"/> entities.
     /// </summary>
-    [RelationProperty("Role_RoleRights", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Role_RoleRights", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<RoleRights> RoleRightses
     {
       get
@@ -121,7 +121,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_Role", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_Role", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get

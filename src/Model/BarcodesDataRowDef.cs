@@ -29,7 +29,7 @@ namespace Model {
     /// <summary>
     /// The CompanyInfo parent of this Barcodes.
     /// </summary>
-    [IdeaBlade.Persistence.RelationProperty("CompanyInfo_Barcodes", IdeaBlade.Persistence.QueryDirection.ToParent)]
+    [IdeaBlade.Persistence.RelationProperty("CompanyInfo_Barcodes", IdeaBlade.Persistence.QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo {
       get {
         CompanyInfo value;
@@ -59,7 +59,7 @@ namespace Model {
     /// <summary>
     /// The Inventory parent of this Barcodes.
     /// </summary>
-    [IdeaBlade.Persistence.RelationProperty("Inventory_Barcodes", IdeaBlade.Persistence.QueryDirection.ToParent)]
+    [IdeaBlade.Persistence.RelationProperty("Inventory_Barcodes", IdeaBlade.Persistence.QueryDirection.ParentQuery)]
     public virtual Inventory Inventory {
       get {
         Inventory value;

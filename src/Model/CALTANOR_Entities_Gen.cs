@@ -75,7 +75,7 @@ namespace Model {
 		/// <summary>
 		/// Parent/child relation between SpeedMenu and InvGroup
 		/// </summary>
-		[RelationProperty("SpeedMenu_InvGroup", QueryDirection.PrimaryToSecondary)]
+		[RelationProperty("SpeedMenu_InvGroup", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<InvGroup> InvGroups {
 			get {
 				ReadOnlyEntityList<InvGroup> value; 
@@ -90,7 +90,7 @@ namespace Model {
 		/// <summary>
 		/// Parent/child relation between CompanyInfo and SpeedMenu
 		/// </summary>
-		[RelationProperty("CompanyInfo_SpeedMenu", QueryDirection.SecondaryToPrimary)]
+		[RelationProperty("CompanyInfo_SpeedMenu", QueryDirection.ParentQuery)]
 		public virtual CompanyInfo CompanyInfo {
 			get {
 				CompanyInfo value; 
@@ -123,7 +123,7 @@ namespace Model {
 		/// <summary>
 		/// Parent/child relation between SpeedMenu and SpeedPage
 		/// </summary>
-		[RelationProperty("SpeedMenu_SpeedPage", QueryDirection.PrimaryToSecondary)]
+		[RelationProperty("SpeedMenu_SpeedPage", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<SpeedPage> SpeedPages {
 			get {
 				ReadOnlyEntityList<SpeedPage> value; 
@@ -319,31 +319,31 @@ namespace Model {
 		/// An <see cref="EntityColumn"/> for the <see cref="SpeedMenu.SpeedMenuId"/> column.
 		/// </summary>
 		public static readonly EntityColumn SpeedMenuIdEntityColumn = 
-			new EntityColumn(typeof(SpeedMenu), "SpeedMenuId", typeof(long), false, true, false, DataSourceAccessType.Queryable);
+			new EntityColumn(typeof(SpeedMenu), "SpeedMenuId", typeof(long), false, true, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// An <see cref="EntityColumn"/> for the <see cref="SpeedMenu.DisplayName"/> column.
 		/// </summary>
 		public static readonly EntityColumn DisplayNameEntityColumn = 
-			new EntityColumn(typeof(SpeedMenu), "DisplayName", typeof(string), true, false, false, DataSourceAccessType.Queryable);
+			new EntityColumn(typeof(SpeedMenu), "DisplayName", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// An <see cref="EntityColumn"/> for the <see cref="SpeedMenu.CompanyCode"/> column.
 		/// </summary>
 		public static readonly EntityColumn CompanyCodeEntityColumn = 
-			new EntityColumn(typeof(SpeedMenu), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.Queryable);
+			new EntityColumn(typeof(SpeedMenu), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// An <see cref="EntityColumn"/> for the <see cref="SpeedMenu.CreateDate"/> column.
 		/// </summary>
 		public static readonly EntityColumn CreateDateEntityColumn = 
-			new EntityColumn(typeof(SpeedMenu), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.Queryable);
+			new EntityColumn(typeof(SpeedMenu), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// An <see cref="EntityColumn"/> for the <see cref="SpeedMenu.ModifyDate"/> column.
 		/// </summary>
 		public static readonly EntityColumn ModifyDateEntityColumn = 
-			new EntityColumn(typeof(SpeedMenu), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.Queryable);
+			new EntityColumn(typeof(SpeedMenu), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
 	}
 	#endregion
 

@@ -56,7 +56,7 @@ namespace Model
 
     #region Property CompanyLocation property.
 
-    [RelationProperty("CompanyLocation_CashDrawerAudit", QueryDirection.Default)]
+    [RelationProperty("CompanyLocation_CashDrawerAudit", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation
     {
       get
@@ -89,7 +89,7 @@ namespace Model
 
     #region Property CompanyInfo property.
 
-    [RelationProperty("CompanyInfo_CashDrawerAudit", QueryDirection.Default)]
+    [RelationProperty("CompanyInfo_CashDrawerAudit", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -122,7 +122,7 @@ namespace Model
 
     #region Property Employee property.
 
-    [RelationProperty("Employee_CashDrawerAudit", QueryDirection.Default)]
+    [RelationProperty("Employee_CashDrawerAudit", QueryDirection.ParentQuery)]
     public virtual Employee Employee
     {
       get
@@ -155,7 +155,7 @@ namespace Model
 
     #region Id property
 
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "Id", typeof(long), false, true, false, DataSourceAccessType.Unknown);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "Id", typeof(long), false, true, false, DataSourceAccessType.ReadWrite);
     
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     [BindingBrowsable(false)]
@@ -182,7 +182,7 @@ namespace Model
 
     #region CompanyCode property
 
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.Unknown);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
     
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     [BindingBrowsable(false)]
@@ -218,7 +218,7 @@ namespace Model
 
     #region LocationId property
 
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "LocationId", typeof(string), true, false, false, DataSourceAccessType.Unknown);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "LocationId", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
     
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     [BindingBrowsable(false)]
@@ -255,7 +255,7 @@ namespace Model
 
     #region EmployeeId property
 
-    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "EmployeeId", typeof(long), true, false, false, DataSourceAccessType.Unknown);
+    public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "EmployeeId", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
     
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     [BindingBrowsable(false)]
@@ -291,7 +291,7 @@ namespace Model
 
     #region TimeStamp property
 
-    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "TimeStamp", typeof(System.DateTime), true, false, false, DataSourceAccessType.Unknown);
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "TimeStamp", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
     
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     [BindingBrowsable(false)]
@@ -327,7 +327,7 @@ namespace Model
 
     #region DrawerOpened property
 
-    public static readonly EntityColumn DrawerOpenedEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "DrawerOpened", typeof(bool), true, false, false, DataSourceAccessType.Unknown);
+    public static readonly EntityColumn DrawerOpenedEntityColumn = new EntityColumn(typeof(CashDrawerAudit), "DrawerOpened", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
     
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     [BindingBrowsable(false)]

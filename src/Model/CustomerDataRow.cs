@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="InvSN"/> entities.
     /// </summary>
-    [RelationProperty("Customer_InvSN", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Customer_InvSN", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<InvSN> InvSNs
     {
       get
@@ -101,7 +101,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptHeader"/> entities.
     /// </summary>
-    [RelationProperty("Customer_ReceiptHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Customer_ReceiptHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptHeader> ReceiptHeaders
     {
       get
@@ -118,7 +118,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ServiceHeader"/> entities.
     /// </summary>
-    [RelationProperty("Customer_ServiceHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Customer_ServiceHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ServiceHeader> ServiceHeaders
     {
       get
@@ -135,7 +135,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ServiceObject"/> entities.
     /// </summary>
-    [RelationProperty("Customer_ServiceObject", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Customer_ServiceObject", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ServiceObject> ServiceObjects
     {
       get
@@ -152,7 +152,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="SOHeader"/> entities.
     /// </summary>
-    [RelationProperty("Customer_SOHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Customer_SOHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SOHeader> SOHeaders
     {
       get
@@ -169,7 +169,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Addresses"/> entity.
     /// </summary>
-    [RelationProperty("Addresses_Customer", QueryDirection.ParentOnly)]
+    [RelationProperty("Addresses_Customer", QueryDirection.ParentQuery)]
     public virtual Addresses Addresses
     {
       get
@@ -205,7 +205,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="TaxGroups"/> entity.
     /// </summary>
-    [RelationProperty("TaxGroups_Customer", QueryDirection.ParentOnly)]
+    [RelationProperty("TaxGroups_Customer", QueryDirection.ParentQuery)]
     public virtual TaxGroups TaxGroups
     {
       get

@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="Categories"/> entities.
     /// </summary>
-    [RelationProperty("Departments_Categories", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Departments_Categories", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<Categories> Categorieses
     {
       get
@@ -101,7 +101,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="Departments"/> entities.
     /// </summary>
-    [RelationProperty("Departments_Departments", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Departments_Departments", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<Departments> Departmentses
     {
       get
@@ -118,7 +118,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="Inventory"/> entities.
     /// </summary>
-    [RelationProperty("Departments_Inventory", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Departments_Inventory", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<Inventory> Inventories
     {
       get
@@ -135,7 +135,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_Departments", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_Departments", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -171,7 +171,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Departments"/> entity.
     /// </summary>
-    [RelationProperty("Departments_Departments", QueryDirection.ParentOnly)]
+    [RelationProperty("Departments_Departments", QueryDirection.ParentQuery)]
     public virtual Departments Departments
     {
       get

@@ -211,7 +211,7 @@ namespace Model {
     /// Gets or sets the related CompanyInfo of this
     /// EmployeeAssignStore.
     /// </summary>
-    [RelationProperty("CompanyInfo_EmployeeAssignStore", QueryDirection.SourceToTarget)]
+    [RelationProperty("CompanyInfo_EmployeeAssignStore", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo {
       get {
         CompanyInfo value;
@@ -243,7 +243,7 @@ namespace Model {
     /// Gets or sets the related employee of this
     /// EmployeeAssignStore.
     /// </summary>
-    [RelationProperty("Employee_EmployeeAssignStore", QueryDirection.SourceToTarget)]
+    [RelationProperty("Employee_EmployeeAssignStore", QueryDirection.ParentQuery)]
     public virtual Employee Employee {
       get {
         Employee value;
@@ -275,7 +275,7 @@ namespace Model {
     /// Gets or sets the related inv group of this
     /// EmployeeAssignStore.
     /// </summary>
-    [RelationProperty("InvGroup_EmployeeAssignStore", QueryDirection.SourceToTarget)]
+    [RelationProperty("InvGroup_EmployeeAssignStore", QueryDirection.ParentQuery)]
     public virtual InvGroup InvGroup {
       get {
         InvGroup value;

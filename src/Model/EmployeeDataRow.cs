@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="EmployeeAssignStore"/> entities.
     /// </summary>
-    [RelationProperty("Employee_EmployeeAssignStore", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_EmployeeAssignStore", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<EmployeeAssignStore> EmployeeAssignStores
     {
       get
@@ -101,7 +101,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="EmployeeRole"/> entities.
     /// </summary>
-    [RelationProperty("Employee_EmployeeRole", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_EmployeeRole", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<EmployeeRole> EmployeeRoles
     {
       get
@@ -118,7 +118,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="InvQtyAudit"/> entities.
     /// </summary>
-    [RelationProperty("Employee_InvQtyAudit", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_InvQtyAudit", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<InvQtyAudit> InvQtyAudits
     {
       get
@@ -135,7 +135,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptDetail"/> entities.
     /// </summary>
-    [RelationProperty("Employee_ReceiptDetail", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_ReceiptDetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptDetail> ReceiptDetails
     {
       get
@@ -152,7 +152,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptHeader"/> entities.
     /// </summary>
-    [RelationProperty("Employee_ReceiptHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_ReceiptHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptHeader> ReceiptHeaders
     {
       get
@@ -169,7 +169,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptHeader"/> entities.
     /// </summary>
-    [RelationProperty("Employee_ReceiptHeader_1", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_ReceiptHeader_1", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptHeader> ReceiptHeaders_1
     {
       get
@@ -186,7 +186,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptStaff"/> entities.
     /// </summary>
-    [RelationProperty("Employee_ReceiptStaff", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_ReceiptStaff", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptStaff> ReceiptStaffs
     {
       get
@@ -203,7 +203,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptTender"/> entities.
     /// </summary>
-    [RelationProperty("Employee_ReceiptTender", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_ReceiptTender", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptTender> ReceiptTenders
     {
       get
@@ -220,7 +220,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="TimeClock"/> entities.
     /// </summary>
-    [RelationProperty("Employee_TimeClock", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_TimeClock", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<TimeClock> TimeClocks
     {
       get
@@ -237,7 +237,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="Zout"/> entities.
     /// </summary>
-    [RelationProperty("Employee_Zout", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_Zout", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<Zout> Zouts
     {
       get
@@ -254,7 +254,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ServiceHeader"/> entities.
     /// </summary>
-    [RelationProperty("Employee_ServiceHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_ServiceHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ServiceHeader> ServiceHeaders
     {
       get
@@ -271,7 +271,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ServiceTender"/> entities.
     /// </summary>
-    [RelationProperty("Employee_ServiceTender", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_ServiceTender", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ServiceTender> ServiceTenders
     {
       get
@@ -288,7 +288,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="SODetail"/> entities.
     /// </summary>
-    [RelationProperty("Employee_SODetail", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_SODetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SODetail> SODetails
     {
       get
@@ -305,7 +305,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="SOHeader"/> entities.
     /// </summary>
-    [RelationProperty("Employee_SOHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_SOHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SOHeader> SOHeaders
     {
       get
@@ -322,7 +322,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="SOHeader"/> entities.
     /// </summary>
-    [RelationProperty("Employee_SOHeader_1", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_SOHeader_1", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SOHeader> SOHeaders_1
     {
       get
@@ -339,7 +339,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="TransferHeader"/> entities.
     /// </summary>
-    [RelationProperty("Employee_TransferHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_TransferHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<TransferHeader> TransferHeaders
     {
       get
@@ -356,7 +356,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="CashDrawerAudit"/> entities.
     /// </summary>
-    [RelationProperty("Employee_CashDrawerAudit", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_CashDrawerAudit", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<CashDrawerAudit> CashDrawerAudits
     {
       get
@@ -373,7 +373,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="CashDrawerCount"/> entities.
     /// </summary>
-    [RelationProperty("Employee_CashDrawerCount", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_CashDrawerCount", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<CashDrawerCount> CashDrawerCounts
     {
       get
@@ -390,7 +390,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="LoyaltyAudit"/> entities.
     /// </summary>
-    [RelationProperty("Employee_LoyaltyAudit", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_LoyaltyAudit", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<LoyaltyAudit> LoyaltyAudits
     {
       get
@@ -407,7 +407,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="POHeader"/> entities.
     /// </summary>
-    [RelationProperty("Employee_POHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_POHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<POHeader> POHeaders
     {
       get
@@ -424,7 +424,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceivingHeader"/> entities.
     /// </summary>
-    [RelationProperty("Employee_ReceivingHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_ReceivingHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceivingHeader> ReceivingHeaders
     {
       get
@@ -441,7 +441,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="RequestStockHeader"/> entities.
     /// </summary>
-    [RelationProperty("Employee_RequestStockHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Employee_RequestStockHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<RequestStockHeader> RequestStockHeaders
     {
       get
@@ -458,7 +458,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Addresses"/> entity.
     /// </summary>
-    [RelationProperty("Addresses_Employee", QueryDirection.ParentOnly)]
+    [RelationProperty("Addresses_Employee", QueryDirection.ParentQuery)]
     public virtual Addresses Addresses
     {
       get
@@ -494,7 +494,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_Employee", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_Employee", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get

@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Employee"/> entity.
     /// </summary>
-    [RelationProperty("Employee_EmployeeRole", QueryDirection.ParentOnly)]
+    [RelationProperty("Employee_EmployeeRole", QueryDirection.ParentQuery)]
     public virtual Employee Employee
     {
       get
@@ -121,7 +121,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Role"/> entity.
     /// </summary>
-    [RelationProperty("Role_EmployeeRole", QueryDirection.ParentOnly)]
+    [RelationProperty("Role_EmployeeRole", QueryDirection.ParentQuery)]
     public virtual Role Role
     {
       get

@@ -59,7 +59,7 @@ namespace Model {
     /// <summary>
     /// Gets the value of the Inventories Relation Property.
     /// </summary>
-    [RelationProperty("SubCategory_Inventory", QueryDirection.InverseRelation)]
+    [RelationProperty("SubCategory_Inventory", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<Inventory> Inventories { get {
       ReadOnlyEntityList<Inventory> result;
       if (GetInterceptor<ReadOnlyEntityList<Inventory>>("Inventories", new PropertyGetterCore<ReadOnlyEntityList<Inventory>>(GetInventoriesImpl), out result)) return result;
@@ -72,7 +72,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the value of the Categories Relation Property.
     /// </summary>
-    [RelationProperty("Categories_SubCategory", QueryDirection.ForwardRelation)]
+    [RelationProperty("Categories_SubCategory", QueryDirection.ParentQuery)]
     public virtual Categories Categories { get {
         Categories result;
         if (GetInterceptor<Categories>("Categories", new PropertyGetterCore<Categories>(GetCategoriesImpl), out result)) return result;
@@ -97,7 +97,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the value of the CompanyInfo Relation Property.
     /// </summary>
-    [RelationProperty("CompanyInfo_SubCategory", QueryDirection.ForwardRelation)]
+    [RelationProperty("CompanyInfo_SubCategory", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo { get {
         CompanyInfo result;
         if (GetInterceptor<CompanyInfo>("CompanyInfo", new PropertyGetterCore<CompanyInfo>(GetCompanyInfoImpl), out result)) return result;
@@ -267,23 +267,23 @@ namespace Model {
     /// <summary>	
     /// Describes the <see cref="Id" /> property in context of the entity; provides common properties such as allow null, data type, etc.
     /// </summary>	
-	public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SubCategory), "Id", typeof(long), false, true, false, DataSourceAccessType.EntityAndTable);
+	public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SubCategory), "Id", typeof(long), false, true, false, DataSourceAccessType.ReadWrite);
     /// <summary>	
     /// Describes the <see cref="CategoryCode" /> property in context of the entity; provides common properties such as allow null, data type, etc.
     /// </summary>	
-	public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(SubCategory), "CategoryCode", typeof(string), true, false, false, DataSourceAccessType.EntityAndTable);
+	public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(SubCategory), "CategoryCode", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
     /// <summary>	
     /// Describes the <see cref="Description" /> property in context of the entity; provides common properties such as allow null, data type, etc.
     /// </summary>	
-	public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SubCategory), "Description", typeof(string), true, false, false, DataSourceAccessType.EntityAndTable);
+	public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(SubCategory), "Description", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
     /// <summary>	
     /// Describes the <see cref="ModifyDate" /> property in context of the entity; provides common properties such as allow null, data type, etc.
     /// </summary>	
-	public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SubCategory), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.EntityAndTable);
+	public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SubCategory), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
     /// <summary>	
     /// Describes the <see cref="CompanyCode" /> property in context of the entity; provides common properties such as allow null, data type, etc.
     /// </summary>	
-	public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SubCategory), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.EntityAndTable);
+	public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SubCategory), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
     #endregion
     #endregion
   }

@@ -63,7 +63,7 @@ namespace Model {
     /// <summary>
     /// Gets the CompanyLocation entity or entities related to this InvGroup entity through the InvGroup_CompanyLocation relation.
     /// </summary>
-    [ RelationProperty("InvGroup_CompanyLocation", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_CompanyLocation", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<CompanyLocation> CompanyLocations {
       get {
         ReadOnlyEntityList<CompanyLocation> list;
@@ -81,7 +81,7 @@ namespace Model {
     /// <summary>
     /// Gets the EmployeeAssignStore entity or entities related to this InvGroup entity through the InvGroup_EmployeeAssignStore relation.
     /// </summary>
-    [ RelationProperty("InvGroup_EmployeeAssignStore", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_EmployeeAssignStore", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<EmployeeAssignStore> EmployeeAssignStores {
       get {
         ReadOnlyEntityList<EmployeeAssignStore> list;
@@ -99,7 +99,7 @@ namespace Model {
     /// <summary>
     /// Gets the EpsSignature entity or entities related to this InvGroup entity through the InvGroup_EpsSignature relation.
     /// </summary>
-    [ RelationProperty("InvGroup_EpsSignature", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_EpsSignature", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<EpsSignature> EpsSignatures {
       get {
         ReadOnlyEntityList<EpsSignature> list;
@@ -117,7 +117,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the Addresses entity related to this InvGroup entity through the Addresses_InvGroup relation.
     /// </summary>
-    [ RelationProperty("Addresses_InvGroup", QueryDirection.TargetParent) ]
+    [ RelationProperty("Addresses_InvGroup", QueryDirection.ParentQuery) ]
     public virtual Addresses Addresses {
       get {
         Addresses value;
@@ -150,7 +150,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the CompanyInfo entity related to this InvGroup entity through the CompanyInfo_InvGroup relation.
     /// </summary>
-    [ RelationProperty("CompanyInfo_InvGroup", QueryDirection.TargetParent) ]
+    [ RelationProperty("CompanyInfo_InvGroup", QueryDirection.ParentQuery) ]
     public virtual CompanyInfo CompanyInfo {
       get {
         CompanyInfo value;
@@ -183,7 +183,7 @@ namespace Model {
     /// <summary>
     /// Gets the InvSN entity or entities related to this InvGroup entity through the InvGroup_InvSN relation.
     /// </summary>
-    [ RelationProperty("InvGroup_InvSN", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_InvSN", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<InvSN> InvSNs {
       get {
         ReadOnlyEntityList<InvSN> list;
@@ -201,7 +201,7 @@ namespace Model {
     /// <summary>
     /// Gets the InvStoreQuantity entity or entities related to this InvGroup entity through the InvGroup_InvStoreQuantity relation.
     /// </summary>
-    [ RelationProperty("InvGroup_InvStoreQuantity", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_InvStoreQuantity", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<InvStoreQuantity> InvStoreQuantities {
       get {
         ReadOnlyEntityList<InvStoreQuantity> list;
@@ -219,7 +219,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the TaxGroups entity related to this InvGroup entity through the TaxGroups_InvGroup relation.
     /// </summary>
-    [ RelationProperty("TaxGroups_InvGroup", QueryDirection.TargetParent) ]
+    [ RelationProperty("TaxGroups_InvGroup", QueryDirection.ParentQuery) ]
     public virtual TaxGroups TaxGroups {
       get {
         TaxGroups value;
@@ -252,7 +252,7 @@ namespace Model {
     /// <summary>
     /// Gets the WkstDailyTotal entity or entities related to this InvGroup entity through the InvGroup_WkstDailyTotal relation.
     /// </summary>
-    [ RelationProperty("InvGroup_WkstDailyTotal", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_WkstDailyTotal", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<WkstDailyTotal> WkstDailyTotals {
       get {
         ReadOnlyEntityList<WkstDailyTotal> list;
@@ -270,7 +270,7 @@ namespace Model {
     /// <summary>
     /// Gets the WkstMothlyTotal entity or entities related to this InvGroup entity through the InvGroup_WkstMothlyTotal relation.
     /// </summary>
-    [ RelationProperty("InvGroup_WkstMothlyTotal", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_WkstMothlyTotal", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<WkstMothlyTotal> WkstMothlyTotals {
       get {
         ReadOnlyEntityList<WkstMothlyTotal> list;
@@ -288,7 +288,7 @@ namespace Model {
     /// <summary>
     /// Gets the WkstWeeklyTotal entity or entities related to this InvGroup entity through the InvGroup_WkstWeeklyTotal relation.
     /// </summary>
-    [ RelationProperty("InvGroup_WkstWeeklyTotal", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_WkstWeeklyTotal", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<WkstWeeklyTotal> WkstWeeklyTotals {
       get {
         ReadOnlyEntityList<WkstWeeklyTotal> list;
@@ -306,7 +306,7 @@ namespace Model {
     /// <summary>
     /// Gets the Zout entity or entities related to this InvGroup entity through the InvGroup_Zout relation.
     /// </summary>
-    [ RelationProperty("InvGroup_Zout", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_Zout", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<Zout> Zouts {
       get {
         ReadOnlyEntityList<Zout> list;
@@ -324,7 +324,7 @@ namespace Model {
     /// <summary>
     /// Gets the GiftCardHeader entity or entities related to this InvGroup entity through the InvGroup_GiftCardHeader relation.
     /// </summary>
-    [ RelationProperty("InvGroup_GiftCardHeader", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_GiftCardHeader", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<GiftCardHeader> GiftCardHeaders {
       get {
         ReadOnlyEntityList<GiftCardHeader> list;
@@ -342,7 +342,7 @@ namespace Model {
     /// <summary>
     /// Gets the ReceiptGiftCard entity or entities related to this InvGroup entity through the InvGroup_ReceiptGiftCard relation.
     /// </summary>
-    [ RelationProperty("InvGroup_ReceiptGiftCard", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_ReceiptGiftCard", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<ReceiptGiftCard> ReceiptGiftCards {
       get {
         ReadOnlyEntityList<ReceiptGiftCard> list;
@@ -360,7 +360,7 @@ namespace Model {
     /// <summary>
     /// Gets the ReceiptPackItem entity or entities related to this InvGroup entity through the InvGroup_ReceiptPackItem relation.
     /// </summary>
-    [ RelationProperty("InvGroup_ReceiptPackItem", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_ReceiptPackItem", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<ReceiptPackItem> ReceiptPackItems {
       get {
         ReadOnlyEntityList<ReceiptPackItem> list;
@@ -378,7 +378,7 @@ namespace Model {
     /// <summary>
     /// Gets the SaleCouponHeader entity or entities related to this InvGroup entity through the InvGroup_SaleCouponHeader relation.
     /// </summary>
-    [ RelationProperty("InvGroup_SaleCouponHeader", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_SaleCouponHeader", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<SaleCouponHeader> SaleCouponHeaders {
       get {
         ReadOnlyEntityList<SaleCouponHeader> list;
@@ -396,7 +396,7 @@ namespace Model {
     /// <summary>
     /// Gets the SaleCouponStore entity or entities related to this InvGroup entity through the InvGroup_SaleCouponStore relation.
     /// </summary>
-    [ RelationProperty("InvGroup_SaleCouponStore", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_SaleCouponStore", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<SaleCouponStore> SaleCouponStores {
       get {
         ReadOnlyEntityList<SaleCouponStore> list;
@@ -414,7 +414,7 @@ namespace Model {
     /// <summary>
     /// Gets the ServiceHeader entity or entities related to this InvGroup entity through the InvGroup_ServiceHeader relation.
     /// </summary>
-    [ RelationProperty("InvGroup_ServiceHeader", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_ServiceHeader", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<ServiceHeader> ServiceHeaders {
       get {
         ReadOnlyEntityList<ServiceHeader> list;
@@ -432,7 +432,7 @@ namespace Model {
     /// <summary>
     /// Gets the SOHeader entity or entities related to this InvGroup entity through the InvGroup_SOHeader relation.
     /// </summary>
-    [ RelationProperty("InvGroup_SOHeader", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_SOHeader", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<SOHeader> SOHeaders {
       get {
         ReadOnlyEntityList<SOHeader> list;
@@ -450,7 +450,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the SpeedMenu entity related to this InvGroup entity through the SpeedMenu_InvGroup relation.
     /// </summary>
-    [ RelationProperty("SpeedMenu_InvGroup", QueryDirection.TargetParent) ]
+    [ RelationProperty("SpeedMenu_InvGroup", QueryDirection.ParentQuery) ]
     public virtual SpeedMenu SpeedMenu {
       get {
         SpeedMenu value;
@@ -483,7 +483,7 @@ namespace Model {
     /// <summary>
     /// Gets the TransferHeader entity or entities related to this InvGroup entity through the InvGroup_TransferHeader relation.
     /// </summary>
-    [ RelationProperty("InvGroup_TransferHeader", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_TransferHeader", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<TransferHeader> TransferHeaders {
       get {
         ReadOnlyEntityList<TransferHeader> list;
@@ -501,7 +501,7 @@ namespace Model {
     /// <summary>
     /// Gets the TransferHeader entity or entities related to this InvGroup entity through the InvGroup_TransferHeader_1 relation.
     /// </summary>
-    [ RelationProperty("InvGroup_TransferHeader_1", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_TransferHeader_1", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<TransferHeader> TransferHeaders_1 {
       get {
         ReadOnlyEntityList<TransferHeader> list;
@@ -519,7 +519,7 @@ namespace Model {
     /// <summary>
     /// Gets the CashDrawerCount entity or entities related to this InvGroup entity through the InvGroup_CashDrawerCount relation.
     /// </summary>
-    [ RelationProperty("InvGroup_CashDrawerCount", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_CashDrawerCount", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<CashDrawerCount> CashDrawerCounts {
       get {
         ReadOnlyEntityList<CashDrawerCount> list;
@@ -537,7 +537,7 @@ namespace Model {
     /// <summary>
     /// Gets the LoyaltyAudit entity or entities related to this InvGroup entity through the InvGroup_LoyaltyAudit relation.
     /// </summary>
-    [ RelationProperty("InvGroup_LoyaltyAudit", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_LoyaltyAudit", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<LoyaltyAudit> LoyaltyAudits {
       get {
         ReadOnlyEntityList<LoyaltyAudit> list;
@@ -555,7 +555,7 @@ namespace Model {
     /// <summary>
     /// Gets the RequestStockHeader entity or entities related to this InvGroup entity through the InvGroup_RequestStockHeader relation.
     /// </summary>
-    [ RelationProperty("InvGroup_RequestStockHeader", QueryDirection.SourceChild) ]
+    [ RelationProperty("InvGroup_RequestStockHeader", QueryDirection.ChildQuery) ]
     public virtual ReadOnlyEntityList<RequestStockHeader> RequestStockHeaders {
       get {
         ReadOnlyEntityList<RequestStockHeader> list;

@@ -474,49 +474,49 @@ namespace Model
 		/// <summary>
 		/// Provides typed access to the underlying <see cref="Entity"/> values.
 		/// </summary>
-		public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(LoyaltyRule), "Id", typeof(System.Int64), false, true, false, DataSourceAccessType.Default); 
+		public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(LoyaltyRule), "Id", typeof(System.Int64), false, true, false, DataSourceAccessType.ReadWrite); 
 
 
 		/// <summary>
 		/// Provides typed access to the underlying <see cref="Entity"/> values.
 		/// </summary>
-		public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(LoyaltyRule), "CompanyCode", typeof(System.Int64), true, false, false, DataSourceAccessType.Default); 
+		public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(LoyaltyRule), "CompanyCode", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite); 
 
 
 		/// <summary>
 		/// Provides typed access to the underlying <see cref="Entity"/> values.
 		/// </summary>
-		public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(LoyaltyRule), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.Default); 
+		public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(LoyaltyRule), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite); 
 
 
 		/// <summary>
 		/// Provides typed access to the underlying <see cref="Entity"/> values.
 		/// </summary>
-		public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(LoyaltyRule), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.Default); 
+		public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(LoyaltyRule), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite); 
 
 
 		/// <summary>
 		/// Provides typed access to the underlying <see cref="Entity"/> values.
 		/// </summary>
-		public static readonly EntityColumn PointsUsedEntityColumn = new EntityColumn(typeof(LoyaltyRule), "PointsUsed", typeof(System.Int32), true, false, false, DataSourceAccessType.Default); 
+		public static readonly EntityColumn PointsUsedEntityColumn = new EntityColumn(typeof(LoyaltyRule), "PointsUsed", typeof(System.Int32), true, false, false, DataSourceAccessType.ReadWrite); 
 
 
 		/// <summary>
 		/// Provides typed access to the underlying <see cref="Entity"/> values.
 		/// </summary>
-		public static readonly EntityColumn AmountDiscEntityColumn = new EntityColumn(typeof(LoyaltyRule), "AmountDisc", typeof(System.Decimal), true, false, false, DataSourceAccessType.Default); 
+		public static readonly EntityColumn AmountDiscEntityColumn = new EntityColumn(typeof(LoyaltyRule), "AmountDisc", typeof(System.Decimal), true, false, false, DataSourceAccessType.ReadWrite); 
 
 
 		/// <summary>
 		/// Provides typed access to the underlying <see cref="Entity"/> values.
 		/// </summary>
-		public static readonly EntityColumn BlockSizeEntityColumn = new EntityColumn(typeof(LoyaltyRule), "BlockSize", typeof(System.Int32), true, false, false, DataSourceAccessType.Default); 
+		public static readonly EntityColumn BlockSizeEntityColumn = new EntityColumn(typeof(LoyaltyRule), "BlockSize", typeof(System.Int32), true, false, false, DataSourceAccessType.ReadWrite); 
 
 
 		/// <summary>
 		/// Provides typed access to the underlying <see cref="Entity"/> values.
 		/// </summary>
-		public static readonly EntityColumn BlockPointsEntityColumn = new EntityColumn(typeof(LoyaltyRule), "BlockPoints", typeof(System.Int32), true, false, false, DataSourceAccessType.Default); 
+		public static readonly EntityColumn BlockPointsEntityColumn = new EntityColumn(typeof(LoyaltyRule), "BlockPoints", typeof(System.Int32), true, false, false, DataSourceAccessType.ReadWrite); 
 
 		#endregion EntityColumns
 	}

@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="PackagesItem"/> entities.
     /// </summary>
-    [RelationProperty("PackagesGroup_PackagesItem", QueryDirection.ChildrenOnly)]
+    [RelationProperty("PackagesGroup_PackagesItem", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<PackagesItem> PackagesItems
     {
       get
@@ -101,7 +101,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptPackItem"/> entities.
     /// </summary>
-    [RelationProperty("PackagesGroup_ReceiptPackItem", QueryDirection.ChildrenOnly)]
+    [RelationProperty("PackagesGroup_ReceiptPackItem", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptPackItem> ReceiptPackItems
     {
       get
@@ -118,7 +118,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_PackagesGroup", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_PackagesGroup", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -154,7 +154,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Inventory"/> entity.
     /// </summary>
-    [RelationProperty("Inventory_PackagesGroup", QueryDirection.ParentOnly)]
+    [RelationProperty("Inventory_PackagesGroup", QueryDirection.ParentQuery)]
     public virtual Inventory Inventory
     {
       get

@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="InvSN"/> entities.
     /// </summary>
-    [RelationProperty("ReceiptDetail_InvSN", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceiptDetail_InvSN", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<InvSN> InvSNs
     {
       get
@@ -101,7 +101,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="InvSN"/> entities.
     /// </summary>
-    [RelationProperty("ReceiptDetail_InvSN_1", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceiptDetail_InvSN_1", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<InvSN> InvSNs_1
     {
       get
@@ -118,7 +118,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptDetail"/> entities.
     /// </summary>
-    [RelationProperty("ReceiptDetail_ReceiptDetail", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceiptDetail_ReceiptDetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptDetail> ReceiptDetails
     {
       get
@@ -135,7 +135,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptGiftCard"/> entities.
     /// </summary>
-    [RelationProperty("ReceiptDetail_ReceiptGiftCard", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceiptDetail_ReceiptGiftCard", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptGiftCard> ReceiptGiftCards
     {
       get
@@ -152,7 +152,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptPackItem"/> entities.
     /// </summary>
-    [RelationProperty("ReceiptDetail_ReceiptPackItem", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceiptDetail_ReceiptPackItem", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptPackItem> ReceiptPackItems
     {
       get
@@ -169,7 +169,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="ReceiptDetail"/> entity.
     /// </summary>
-    [RelationProperty("ReceiptDetail_ReceiptDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("ReceiptDetail_ReceiptDetail", QueryDirection.ParentQuery)]
     public virtual ReceiptDetail ReceiptDetail
     {
       get
@@ -205,7 +205,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Categories"/> entity.
     /// </summary>
-    [RelationProperty("Categories_ReceiptDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("Categories_ReceiptDetail", QueryDirection.ParentQuery)]
     public virtual Categories Categories
     {
       get
@@ -241,7 +241,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_ReceiptDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_ReceiptDetail", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -277,7 +277,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Employee"/> entity.
     /// </summary>
-    [RelationProperty("Employee_ReceiptDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("Employee_ReceiptDetail", QueryDirection.ParentQuery)]
     public virtual Employee Employee
     {
       get
@@ -313,7 +313,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="InvSN"/> entity.
     /// </summary>
-    [RelationProperty("InvSN_ReceiptDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("InvSN_ReceiptDetail", QueryDirection.ParentQuery)]
     public virtual InvSN InvSN
     {
       get
@@ -349,7 +349,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="ReceiptHeader"/> entity.
     /// </summary>
-    [RelationProperty("ReceiptHeader_ReceiptDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("ReceiptHeader_ReceiptDetail", QueryDirection.ParentQuery)]
     public virtual ReceiptHeader ReceiptHeader
     {
       get
@@ -393,7 +393,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Inventory"/> entity.
     /// </summary>
-    [RelationProperty("Inventory_ReceiptDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("Inventory_ReceiptDetail", QueryDirection.ParentQuery)]
     public virtual Inventory Inventory
     {
       get
@@ -429,7 +429,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="SaleCouponHeader"/> entity.
     /// </summary>
-    [RelationProperty("SaleCouponHeader_ReceiptDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("SaleCouponHeader_ReceiptDetail", QueryDirection.ParentQuery)]
     public virtual SaleCouponHeader SaleCouponHeader
     {
       get
@@ -465,7 +465,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="SODetail"/> entity.
     /// </summary>
-    [RelationProperty("SODetail_ReceiptDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("SODetail_ReceiptDetail", QueryDirection.ParentQuery)]
     public virtual SODetail SODetail
     {
       get

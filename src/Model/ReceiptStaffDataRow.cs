@@ -81,7 +81,7 @@ namespace Model {
 		/// Gets or sets the strongly typed property for the parent related row.
 		/// </summary>
 		/// <value>The value.</value>
-		[RelationProperty("CompanyLocation_ReceiptStaff", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_ReceiptStaff", QueryDirection.ParentQuery)]
 		public virtual CompanyLocation CompanyLocation { 
 			get {
 				CompanyLocation result;
@@ -120,7 +120,7 @@ namespace Model {
 		/// Gets or sets the strongly typed property for the parent related row.
 		/// </summary>
 		/// <value>The value.</value>
-		[RelationProperty("CompanyInfo_ReceiptStaff", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_ReceiptStaff", QueryDirection.ParentQuery)]
 		public virtual CompanyInfo CompanyInfo { 
 			get {
 				CompanyInfo result;
@@ -159,7 +159,7 @@ namespace Model {
 		/// Gets or sets the strongly typed property for the parent related row.
 		/// </summary>
 		/// <value>The value.</value>
-		[RelationProperty("Employee_ReceiptStaff", QueryDirection.Forward)]
+		[RelationProperty("Employee_ReceiptStaff", QueryDirection.ParentQuery)]
 		public virtual Employee Employee { 
 			get {
 				Employee result;
@@ -198,7 +198,7 @@ namespace Model {
 		/// Gets or sets the strongly typed property for the parent related row.
 		/// </summary>
 		/// <value>The value.</value>
-		[RelationProperty("ReceiptHeader_ReceiptStaff", QueryDirection.Forward)]
+		[RelationProperty("ReceiptHeader_ReceiptStaff", QueryDirection.ParentQuery)]
 		public virtual ReceiptHeader ReceiptHeader { 
 			get {
 				ReceiptHeader result;

@@ -85,7 +85,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="TaxGroups"/> entity.
     /// </summary>
-    [RelationProperty("TaxGroups_TaxGroupItems", QueryDirection.ParentOnly)]
+    [RelationProperty("TaxGroups_TaxGroupItems", QueryDirection.ParentQuery)]
     public virtual TaxGroups TaxGroups
     {
       get

@@ -85,7 +85,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="InvSN"/> entities.
     /// </summary>
-    [RelationProperty("TransferDetail_InvSN", QueryDirection.ChildrenOnly)]
+    [RelationProperty("TransferDetail_InvSN", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<InvSN> InvSNs
     {
       get
@@ -103,7 +103,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_TransferDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_TransferDetail", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -140,7 +140,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Inventory"/> entity.
     /// </summary>
-    [RelationProperty("Inventory_TransferDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("Inventory_TransferDetail", QueryDirection.ParentQuery)]
     public virtual Inventory Inventory
     {
       get
@@ -177,7 +177,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="TransferHeader"/> entity.
     /// </summary>
-    [RelationProperty("TransferHeader_TransferDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("TransferHeader_TransferDetail", QueryDirection.ParentQuery)]
     public virtual TransferHeader TransferHeader
     {
       get

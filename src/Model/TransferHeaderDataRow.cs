@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="TransferDetail"/> entities.
     /// </summary>
-    [RelationProperty("TransferHeader_TransferDetail", QueryDirection.ChildrenOnly)]
+    [RelationProperty("TransferHeader_TransferDetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<TransferDetail> TransferDetails
     {
       get
@@ -102,7 +102,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyLocation"/> entity.
     /// </summary>
-    [RelationProperty("CompanyLocation_TransferHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyLocation_TransferHeader", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation
     {
       get
@@ -139,7 +139,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_TransferHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_TransferHeader", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -176,7 +176,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Employee"/> entity.
     /// </summary>
-    [RelationProperty("Employee_TransferHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("Employee_TransferHeader", QueryDirection.ParentQuery)]
     public virtual Employee Employee
     {
       get
@@ -213,7 +213,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="InvGroup"/> entity.
     /// </summary>
-    [RelationProperty("InvGroup_TransferHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("InvGroup_TransferHeader", QueryDirection.ParentQuery)]
     public virtual InvGroup InvGroup
     {
       get
@@ -250,7 +250,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="InvGroup"/> entity.
     /// </summary>
-    [RelationProperty("InvGroup_TransferHeader_1", QueryDirection.ParentOnly)]
+    [RelationProperty("InvGroup_TransferHeader_1", QueryDirection.ParentQuery)]
     public virtual InvGroup InvGroup_1
     {
       get
@@ -287,7 +287,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="SOHeader"/> entity.
     /// </summary>
-    [RelationProperty("SOHeader_TransferHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("SOHeader_TransferHeader", QueryDirection.ParentQuery)]
     public virtual SOHeader SOHeader
     {
       get
@@ -324,7 +324,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="POHeader"/> entity.
     /// </summary>
-    [RelationProperty("POHeader_TransferHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("POHeader_TransferHeader", QueryDirection.ParentQuery)]
     public virtual POHeader POHeader
     {
       get

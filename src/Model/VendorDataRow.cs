@@ -85,7 +85,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="Inventory"/> entities.
     /// </summary>
-    [RelationProperty("Vendor_Inventory", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Vendor_Inventory", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<Inventory> Inventories
     {
       get
@@ -103,7 +103,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="SOHeader"/> entities.
     /// </summary>
-    [RelationProperty("Vendor_SOHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Vendor_SOHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SOHeader> SOHeaders
     {
       get
@@ -121,7 +121,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="POHeader"/> entities.
     /// </summary>
-    [RelationProperty("Vendor_POHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Vendor_POHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<POHeader> POHeaders
     {
       get
@@ -139,7 +139,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceivingHeader"/> entities.
     /// </summary>
-    [RelationProperty("Vendor_ReceivingHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Vendor_ReceivingHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceivingHeader> ReceivingHeaders
     {
       get
@@ -157,7 +157,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Addresses"/> entity.
     /// </summary>
-    [RelationProperty("Addresses_Vendor", QueryDirection.ParentOnly)]
+    [RelationProperty("Addresses_Vendor", QueryDirection.ParentQuery)]
     public virtual Addresses Addresses
     {
       get
@@ -194,7 +194,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_Vendor", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_Vendor", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get

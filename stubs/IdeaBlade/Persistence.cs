@@ -19,14 +19,9 @@ namespace IdeaBlade.Persistence {
   [AttributeUsage(AttributeTargets.Method)]
   public class AllowRpcAttribute : Attribute { }
 
-  public enum QueryDirection {
-    Default, ChildQuery, Forward, ParentQuery, SourceChild, ParentToChild, Inverse, Backward, ParentOnly,
-    ChildToParent, TargetParent, SourceToTarget, FromChildToParent, ForwardOnly, Reverse, PrimaryToSecondary, None,
-    ForwardRelation, ForeignKeyToPrimaryKey, ToParent, Up, SecondaryToPrimary, InverseRelation, Down, ChildrenOnly,
-    Naked, ToChildren
-  }
+  public enum QueryDirection { ParentQuery, ChildQuery }
 
-  public enum DataSourceAccessType { Default, ReadWrite, None, Normal, Both, Unknown, Queryable, EntityAndTable }
+  public enum DataSourceAccessType { ReadWrite }
 
   public enum EntityQueryOp { EQ }
 

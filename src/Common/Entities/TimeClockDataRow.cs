@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyLocation"/> entity.
     /// </summary>
-    [RelationProperty("CompanyLocation_TimeClock", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyLocation_TimeClock", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation
     {
       get
@@ -121,7 +121,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_TimeClock", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_TimeClock", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -158,7 +158,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Employee"/> entity.
     /// </summary>
-    [RelationProperty("Employee_TimeClock", QueryDirection.ParentOnly)]
+    [RelationProperty("Employee_TimeClock", QueryDirection.ParentQuery)]
     public virtual Employee Employee
     {
       get

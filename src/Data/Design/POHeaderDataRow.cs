@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="PODetail"/> entities.
     /// </summary>
-    [RelationProperty("POHeader_PODetail", QueryDirection.ChildrenOnly)]
+    [RelationProperty("POHeader_PODetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<PODetail> PODetails
     {
       get
@@ -101,7 +101,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="TransferHeader"/> entities.
     /// </summary>
-    [RelationProperty("POHeader_TransferHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("POHeader_TransferHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<TransferHeader> TransferHeaders
     {
       get
@@ -118,7 +118,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="POHeader"/> entities.
     /// </summary>
-    [RelationProperty("POHeader_POHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("POHeader_POHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<POHeader> POHeaders
     {
       get
@@ -135,7 +135,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceivingHeader"/> entities.
     /// </summary>
-    [RelationProperty("POHeader_ReceivingHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("POHeader_ReceivingHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceivingHeader> ReceivingHeaders
     {
       get
@@ -152,7 +152,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="POHeader"/> entity.
     /// </summary>
-    [RelationProperty("POHeader_POHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("POHeader_POHeader", QueryDirection.ParentQuery)]
     public virtual POHeader POHeader
     {
       get
@@ -188,7 +188,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Addresses"/> entity.
     /// </summary>
-    [RelationProperty("Addresses_POHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("Addresses_POHeader", QueryDirection.ParentQuery)]
     public virtual Addresses Addresses
     {
       get
@@ -224,7 +224,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyLocation"/> entity.
     /// </summary>
-    [RelationProperty("CompanyLocation_POHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyLocation_POHeader", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation
     {
       get
@@ -260,7 +260,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_POHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_POHeader", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -296,7 +296,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Employee"/> entity.
     /// </summary>
-    [RelationProperty("Employee_POHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("Employee_POHeader", QueryDirection.ParentQuery)]
     public virtual Employee Employee
     {
       get
@@ -332,7 +332,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="SOHeader"/> entity.
     /// </summary>
-    [RelationProperty("SOHeader_POHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("SOHeader_POHeader", QueryDirection.ParentQuery)]
     public virtual SOHeader SOHeader
     {
       get
@@ -368,7 +368,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Vendor"/> entity.
     /// </summary>
-    [RelationProperty("Vendor_POHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("Vendor_POHeader", QueryDirection.ParentQuery)]
     public virtual Vendor Vendor
     {
       get

@@ -74,7 +74,7 @@ namespace Model {
         /// <summary>
         /// Gets or sets the parent CompanyLocation entity (via the CompanyLocation_WkstWeeklyTotal relation).
         /// </summary>
-        [RelationProperty("CompanyLocation_WkstWeeklyTotal", QueryDirection.ForwardOnly)]
+        [RelationProperty("CompanyLocation_WkstWeeklyTotal", QueryDirection.ParentQuery)]
         public virtual CompanyLocation CompanyLocation {
           get {
             CompanyLocation tmp;
@@ -104,7 +104,7 @@ namespace Model {
         /// <summary>
         /// Gets or sets the parent CompanyInfo entity (via the CompanyInfo_WkstWeeklyTotal relation).
         /// </summary>
-        [RelationProperty("CompanyInfo_WkstWeeklyTotal", QueryDirection.ForwardOnly)]
+        [RelationProperty("CompanyInfo_WkstWeeklyTotal", QueryDirection.ParentQuery)]
         public virtual CompanyInfo CompanyInfo {
           get {
             CompanyInfo tmp;
@@ -134,7 +134,7 @@ namespace Model {
         /// <summary>
         /// Gets or sets the parent InvGroup entity (via the InvGroup_WkstWeeklyTotal relation).
         /// </summary>
-        [RelationProperty("InvGroup_WkstWeeklyTotal", QueryDirection.ForwardOnly)]
+        [RelationProperty("InvGroup_WkstWeeklyTotal", QueryDirection.ParentQuery)]
         public virtual InvGroup InvGroup {
           get {
             InvGroup tmp;
@@ -607,20 +607,20 @@ namespace Model {
         #endregion
         
         #region Entity Columns
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Id", typeof(System.Int64), false, true, false, DataSourceAccessType.None);
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "CompanyCode", typeof(System.Int64), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "InvGroupId", typeof(System.Int64), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "LocationId", typeof(System.String), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn WeekStartEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "WeekStart", typeof(System.DateTime), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Total", typeof(System.Decimal), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn ReceiptCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ReceiptCount", typeof(System.Int64), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn QtyCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "QtyCount", typeof(System.Decimal), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn ProfitEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Profit", typeof(System.Decimal), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn SoDepositTotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "SoDepositTotal", typeof(System.Decimal), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn SoDepositCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "SoDepositCount", typeof(System.Int64), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn ServiceDepositTotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ServiceDepositTotal", typeof(System.Decimal), true, false, false, DataSourceAccessType.None);
-        public static readonly EntityColumn ServiceDepositCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ServiceDepositCount", typeof(System.Int64), true, false, false, DataSourceAccessType.None);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Id", typeof(System.Int64), false, true, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "CompanyCode", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "InvGroupId", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "LocationId", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn WeekStartEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "WeekStart", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Total", typeof(System.Decimal), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn ReceiptCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ReceiptCount", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn QtyCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "QtyCount", typeof(System.Decimal), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn ProfitEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "Profit", typeof(System.Decimal), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn SoDepositTotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "SoDepositTotal", typeof(System.Decimal), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn SoDepositCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "SoDepositCount", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn ServiceDepositTotalEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ServiceDepositTotal", typeof(System.Decimal), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn ServiceDepositCountEntityColumn = new EntityColumn(typeof(WkstWeeklyTotal), "ServiceDepositCount", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
         #endregion
     }
 }

@@ -50,7 +50,7 @@ namespace Model {
 		/// <summary>
 		/// 1:N relation property to child entity InvSN through relation SODetail_InvSN.
 		/// </summary>
-		[RelationProperty("SODetail_InvSN", QueryDirection.Reverse)]
+		[RelationProperty("SODetail_InvSN", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<InvSN> InvSNs { 
 			get { 
 				ReadOnlyEntityList<InvSN> result;
@@ -64,7 +64,7 @@ namespace Model {
 		/// <summary>
 		/// 1:N relation property to child entity ReceiptDetail through relation SODetail_ReceiptDetail.
 		/// </summary>
-		[RelationProperty("SODetail_ReceiptDetail", QueryDirection.Reverse)]
+		[RelationProperty("SODetail_ReceiptDetail", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ReceiptDetail> ReceiptDetails { 
 			get { 
 				ReadOnlyEntityList<ReceiptDetail> result;
@@ -78,7 +78,7 @@ namespace Model {
 		/// <summary>
 		/// N:1 relation property to parent entity Employee through relation Employee_SODetail.
 		/// </summary>
-		[RelationProperty("Employee_SODetail", QueryDirection.Forward)]
+		[RelationProperty("Employee_SODetail", QueryDirection.ParentQuery)]
 		public virtual Employee Employee { 
 			get { 
 				Employee result;
@@ -107,7 +107,7 @@ namespace Model {
 		/// <summary>
 		/// N:1 relation property to parent entity Inventory through relation Inventory_SODetail.
 		/// </summary>
-		[RelationProperty("Inventory_SODetail", QueryDirection.Forward)]
+		[RelationProperty("Inventory_SODetail", QueryDirection.ParentQuery)]
 		public virtual Inventory Inventory { 
 			get { 
 				Inventory result;
@@ -136,7 +136,7 @@ namespace Model {
 		/// <summary>
 		/// N:1 relation property to parent entity SaleCouponHeader through relation SaleCouponHeader_SODetail.
 		/// </summary>
-		[RelationProperty("SaleCouponHeader_SODetail", QueryDirection.Forward)]
+		[RelationProperty("SaleCouponHeader_SODetail", QueryDirection.ParentQuery)]
 		public virtual SaleCouponHeader SaleCouponHeader { 
 			get { 
 				SaleCouponHeader result;
@@ -165,7 +165,7 @@ namespace Model {
 		/// <summary>
 		/// N:1 relation property to parent entity SOHeader through relation SOHeader_SODetail.
 		/// </summary>
-		[RelationProperty("SOHeader_SODetail", QueryDirection.Forward)]
+		[RelationProperty("SOHeader_SODetail", QueryDirection.ParentQuery)]
 		public virtual SOHeader SOHeader { 
 			get { 
 				SOHeader result;

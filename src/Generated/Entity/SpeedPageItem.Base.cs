@@ -70,7 +70,7 @@ namespace Model {
         /// <remarks> 
         /// Contains the ItemNum of this entity which is will be used to locate the related entity.
         /// </remarks>
-        [RelationProperty ("Inventory_SpeedPageItem", QueryDirection.ForeignKeyToPrimaryKey)]                        
+        [RelationProperty ("Inventory_SpeedPageItem", QueryDirection.ParentQuery)]                        
         public virtual Model.Inventory Inventory {
             get {
                 Model.Inventory tmp;
@@ -114,7 +114,7 @@ namespace Model {
         /// <remarks> 
         /// Contains the PageId of this entity which is will be used to locate the related entity.
         /// </remarks>
-        [RelationProperty ("SpeedPage_SpeedPageItem", QueryDirection.ForeignKeyToPrimaryKey)]                        
+        [RelationProperty ("SpeedPage_SpeedPageItem", QueryDirection.ParentQuery)]                        
         public virtual Model.SpeedPage SpeedPage {
             get {
                 Model.SpeedPage tmp;
@@ -538,70 +538,70 @@ namespace Model {
         /// <remarks>
         /// PropertyAccess is set to FieldOnly since code generation does not generate property accessor methods.
         /// </remarks>
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Id", typeof(long), false, true, false, DataSourceAccessType.Normal);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Id", typeof(long), false, true, false, DataSourceAccessType.ReadWrite);
         /// <summary>
         /// The <see cref="EntityColumn" /> for the <see cref="PageId" /> property.
         /// </summary>
         /// <remarks>
         /// PropertyAccess is set to FieldOnly since code generation does not generate property accessor methods.
         /// </remarks>
-        public static readonly EntityColumn PageIdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "PageId", typeof(long), true, false, false, DataSourceAccessType.Normal);
+        public static readonly EntityColumn PageIdEntityColumn = new EntityColumn(typeof(SpeedPageItem), "PageId", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
         /// <summary>
         /// The <see cref="EntityColumn" /> for the <see cref="Col" /> property.
         /// </summary>
         /// <remarks>
         /// PropertyAccess is set to FieldOnly since code generation does not generate property accessor methods.
         /// </remarks>
-        public static readonly EntityColumn ColEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Col", typeof(long), true, false, false, DataSourceAccessType.Normal);
+        public static readonly EntityColumn ColEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Col", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
         /// <summary>
         /// The <see cref="EntityColumn" /> for the <see cref="Row" /> property.
         /// </summary>
         /// <remarks>
         /// PropertyAccess is set to FieldOnly since code generation does not generate property accessor methods.
         /// </remarks>
-        public static readonly EntityColumn RowEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Row", typeof(long), true, false, false, DataSourceAccessType.Normal);
+        public static readonly EntityColumn RowEntityColumn = new EntityColumn(typeof(SpeedPageItem), "Row", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
         /// <summary>
         /// The <see cref="EntityColumn" /> for the <see cref="ItemNum" /> property.
         /// </summary>
         /// <remarks>
         /// PropertyAccess is set to FieldOnly since code generation does not generate property accessor methods.
         /// </remarks>
-        public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ItemNum", typeof(long), true, false, false, DataSourceAccessType.Normal);
+        public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ItemNum", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
         /// <summary>
         /// The <see cref="EntityColumn" /> for the <see cref="AffectsInv" /> property.
         /// </summary>
         /// <remarks>
         /// PropertyAccess is set to FieldOnly since code generation does not generate property accessor methods.
         /// </remarks>
-        public static readonly EntityColumn AffectsInvEntityColumn = new EntityColumn(typeof(SpeedPageItem), "AffectsInv", typeof(bool), true, false, false, DataSourceAccessType.Normal);
+        public static readonly EntityColumn AffectsInvEntityColumn = new EntityColumn(typeof(SpeedPageItem), "AffectsInv", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
         /// <summary>
         /// The <see cref="EntityColumn" /> for the <see cref="ColorArgb" /> property.
         /// </summary>
         /// <remarks>
         /// PropertyAccess is set to FieldOnly since code generation does not generate property accessor methods.
         /// </remarks>
-        public static readonly EntityColumn ColorArgbEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ColorArgb", typeof(int), true, false, false, DataSourceAccessType.Normal);
+        public static readonly EntityColumn ColorArgbEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ColorArgb", typeof(int), true, false, false, DataSourceAccessType.ReadWrite);
         /// <summary>
         /// The <see cref="EntityColumn" /> for the <see cref="CompanyCode" /> property.
         /// </summary>
         /// <remarks>
         /// PropertyAccess is set to FieldOnly since code generation does not generate property accessor methods.
         /// </remarks>
-        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedPageItem), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.Normal);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedPageItem), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
         /// <summary>
         /// The <see cref="EntityColumn" /> for the <see cref="CreateDate" /> property.
         /// </summary>
         /// <remarks>
         /// PropertyAccess is set to FieldOnly since code generation does not generate property accessor methods.
         /// </remarks>
-        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SpeedPageItem), "CreateDate", typeof(DateTime), true, false, false, DataSourceAccessType.Normal);
+        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SpeedPageItem), "CreateDate", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
         /// <summary>
         /// The <see cref="EntityColumn" /> for the <see cref="ModifyDate" /> property.
         /// </summary>
         /// <remarks>
         /// PropertyAccess is set to FieldOnly since code generation does not generate property accessor methods.
         /// </remarks>
-        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ModifyDate", typeof(DateTime), true, false, false, DataSourceAccessType.Normal);
+        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SpeedPageItem), "ModifyDate", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
         #endregion
 
     }

@@ -51,7 +51,7 @@ namespace Model {
     /// <summary>
     /// Corresponds to the CompanyInfo_ServiceDetail DataRelation.
     /// </summary>
-    [RelationProperty("CompanyInfo_ServiceDetail", QueryDirection.Forward)]
+    [RelationProperty("CompanyInfo_ServiceDetail", QueryDirection.ParentQuery)]
     public virtual Model.CompanyInfo CompanyInfo {
       get {
         Model.CompanyInfo propertyValue;
@@ -82,7 +82,7 @@ namespace Model {
     /// <summary>
     /// Corresponds to the Inventory_ServiceDetail DataRelation.
     /// </summary>
-    [RelationProperty("Inventory_ServiceDetail", QueryDirection.Forward)]
+    [RelationProperty("Inventory_ServiceDetail", QueryDirection.ParentQuery)]
     public virtual Model.Inventory Inventory {
       get {
         Model.Inventory propertyValue;
@@ -113,7 +113,7 @@ namespace Model {
     /// <summary>
     /// Corresponds to the ServiceHeader_ServiceDetail DataRelation.
     /// </summary>
-    [RelationProperty("ServiceHeader_ServiceDetail", QueryDirection.Forward)]
+    [RelationProperty("ServiceHeader_ServiceDetail", QueryDirection.ParentQuery)]
     public virtual Model.ServiceHeader ServiceHeader {
       get {
         Model.ServiceHeader propertyValue;

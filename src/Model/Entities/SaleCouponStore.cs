@@ -226,7 +226,7 @@ namespace Model {
     /// <summary>
     /// This property allows you to get the parent <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty(@"CompanyInfo_SaleCouponStore", QueryDirection.ChildToParent)]
+    [RelationProperty(@"CompanyInfo_SaleCouponStore", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo {
       get {
         CompanyInfo propValue;
@@ -261,7 +261,7 @@ namespace Model {
     /// <summary>
     /// This property allows you to get the parent <see cref="InvGroup"/> entity.
     /// </summary>
-    [RelationProperty(@"InvGroup_SaleCouponStore", QueryDirection.ChildToParent)]
+    [RelationProperty(@"InvGroup_SaleCouponStore", QueryDirection.ParentQuery)]
     public virtual InvGroup InvGroup {
       get {
         InvGroup propValue;
@@ -296,7 +296,7 @@ namespace Model {
     /// <summary>
     /// This property allows you to get the parent <see cref="SaleCouponHeader"/> entity.
     /// </summary>
-    [RelationProperty(@"SaleCouponHeader_SaleCouponStore", QueryDirection.ChildToParent)]
+    [RelationProperty(@"SaleCouponHeader_SaleCouponStore", QueryDirection.ParentQuery)]
     public virtual SaleCouponHeader SaleCouponHeader {
       get {
         SaleCouponHeader propValue;

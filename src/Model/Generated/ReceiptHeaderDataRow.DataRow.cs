@@ -85,7 +85,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptDetail"/> entities.
     /// </summary>
-    [RelationProperty("ReceiptHeader_ReceiptDetail", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceiptHeader_ReceiptDetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptDetail> ReceiptDetails
     {
       get
@@ -103,7 +103,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptHeader"/> entities.
     /// </summary>
-    [RelationProperty("ReceiptHeader_ReceiptHeader", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceiptHeader_ReceiptHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptHeader> ReceiptHeaders
     {
       get
@@ -121,7 +121,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptStaff"/> entities.
     /// </summary>
-    [RelationProperty("ReceiptHeader_ReceiptStaff", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceiptHeader_ReceiptStaff", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptStaff> ReceiptStaffs
     {
       get
@@ -139,7 +139,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptTender"/> entities.
     /// </summary>
-    [RelationProperty("ReceiptHeader_ReceiptTender", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceiptHeader_ReceiptTender", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptTender> ReceiptTenders
     {
       get
@@ -157,7 +157,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyLocation"/> entity.
     /// </summary>
-    [RelationProperty("CompanyLocation_ReceiptHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyLocation_ReceiptHeader", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation
     {
       get
@@ -194,7 +194,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_ReceiptHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_ReceiptHeader", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -231,7 +231,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Customer"/> entity.
     /// </summary>
-    [RelationProperty("Customer_ReceiptHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("Customer_ReceiptHeader", QueryDirection.ParentQuery)]
     public virtual Customer Customer
     {
       get
@@ -268,7 +268,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Employee"/> entity.
     /// </summary>
-    [RelationProperty("Employee_ReceiptHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("Employee_ReceiptHeader", QueryDirection.ParentQuery)]
     public virtual Employee Employee
     {
       get
@@ -305,7 +305,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Employee"/> entity.
     /// </summary>
-    [RelationProperty("Employee_ReceiptHeader_1", QueryDirection.ParentOnly)]
+    [RelationProperty("Employee_ReceiptHeader_1", QueryDirection.ParentQuery)]
     public virtual Employee Employee_1
     {
       get
@@ -342,7 +342,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="ReceiptHeader"/> entity.
     /// </summary>
-    [RelationProperty("ReceiptHeader_ReceiptHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("ReceiptHeader_ReceiptHeader", QueryDirection.ParentQuery)]
     public virtual ReceiptHeader ReceiptHeader
     {
       get
@@ -379,7 +379,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="SaleCouponHeader"/> entity.
     /// </summary>
-    [RelationProperty("SaleCouponHeader_ReceiptHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("SaleCouponHeader_ReceiptHeader", QueryDirection.ParentQuery)]
     public virtual SaleCouponHeader SaleCouponHeader
     {
       get
@@ -416,7 +416,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="SOHeader"/> entity.
     /// </summary>
-    [RelationProperty("SOHeader_ReceiptHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("SOHeader_ReceiptHeader", QueryDirection.ParentQuery)]
     public virtual SOHeader SOHeader
     {
       get

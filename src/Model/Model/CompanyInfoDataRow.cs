@@ -26,7 +26,7 @@ namespace Model
 		/// <see cref="CompanyInfo_PackagesItem"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{PackagesItem}" /> representing the <see cref="PackagesItem" />'s where <see crev="PackagesItem.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_PackagesItem", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_PackagesItem", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<PackagesItem> PackagesItems
 		{
 			get {
@@ -50,7 +50,7 @@ namespace Model
 		/// <see cref="CompanyInfo_ReceiptPackItem"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{ReceiptPackItem}" /> representing the <see cref="ReceiptPackItem" />'s where <see crev="ReceiptPackItem.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_ReceiptPackItem", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_ReceiptPackItem", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ReceiptPackItem> ReceiptPackItems
 		{
 			get {
@@ -74,7 +74,7 @@ namespace Model
 		/// <see cref="CompanyInfo_SaleCouponHeader"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{SaleCouponHeader}" /> representing the <see cref="SaleCouponHeader" />'s where <see crev="SaleCouponHeader.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_SaleCouponHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_SaleCouponHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<SaleCouponHeader> SaleCouponHeaders
 		{
 			get {
@@ -98,7 +98,7 @@ namespace Model
 		/// <see cref="CompanyInfo_SaleCouponStore"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{SaleCouponStore}" /> representing the <see cref="SaleCouponStore" />'s where <see crev="SaleCouponStore.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_SaleCouponStore", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_SaleCouponStore", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<SaleCouponStore> SaleCouponStores
 		{
 			get {
@@ -122,7 +122,7 @@ namespace Model
 		/// <see cref="CompanyInfo_ServiceDetail"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{ServiceDetail}" /> representing the <see cref="ServiceDetail" />'s where <see crev="ServiceDetail.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_ServiceDetail", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_ServiceDetail", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceDetail> ServiceDetails
 		{
 			get {
@@ -146,7 +146,7 @@ namespace Model
 		/// <see cref="CompanyInfo_ServiceHeader"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{ServiceHeader}" /> representing the <see cref="ServiceHeader" />'s where <see crev="ServiceHeader.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_ServiceHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_ServiceHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceHeader> ServiceHeaders
 		{
 			get {
@@ -170,7 +170,7 @@ namespace Model
 		/// <see cref="CompanyInfo_ServiceItem"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{ServiceItem}" /> representing the <see cref="ServiceItem" />'s where <see crev="ServiceItem.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_ServiceItem", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_ServiceItem", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceItem> ServiceItems
 		{
 			get {
@@ -194,7 +194,7 @@ namespace Model
 		/// <see cref="CompanyInfo_ServiceObject"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{ServiceObject}" /> representing the <see cref="ServiceObject" />'s where <see crev="ServiceObject.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_ServiceObject", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_ServiceObject", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceObject> ServiceObjects
 		{
 			get {
@@ -218,7 +218,7 @@ namespace Model
 		/// <see cref="CompanyInfo_ServiceTender"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{ServiceTender}" /> representing the <see cref="ServiceTender" />'s where <see crev="ServiceTender.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_ServiceTender", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_ServiceTender", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceTender> ServiceTenders
 		{
 			get {
@@ -242,7 +242,7 @@ namespace Model
 		/// <see cref="CompanyInfo_ServiceWork"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{ServiceWork}" /> representing the <see cref="ServiceWork" />'s where <see crev="ServiceWork.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_ServiceWork", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_ServiceWork", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceWork> ServiceWorks
 		{
 			get {
@@ -266,7 +266,7 @@ namespace Model
 		/// <see cref="CompanyInfo_SOHeader"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{SOHeader}" /> representing the <see cref="SOHeader" />'s where <see crev="SOHeader.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_SOHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_SOHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<SOHeader> SOHeaders
 		{
 			get {
@@ -290,7 +290,7 @@ namespace Model
 		/// <see cref="CompanyInfo_SpeedMenu"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{SpeedMenu}" /> representing the <see cref="SpeedMenu" />'s where <see crev="SpeedMenu.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_SpeedMenu", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_SpeedMenu", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<SpeedMenu> SpeedMenus
 		{
 			get {
@@ -314,7 +314,7 @@ namespace Model
 		/// <see cref="CompanyInfo_TransferDetail"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{TransferDetail}" /> representing the <see cref="TransferDetail" />'s where <see crev="TransferDetail.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_TransferDetail", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_TransferDetail", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<TransferDetail> TransferDetails
 		{
 			get {
@@ -338,7 +338,7 @@ namespace Model
 		/// <see cref="CompanyInfo_TransferHeader"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{TransferHeader}" /> representing the <see cref="TransferHeader" />'s where <see crev="TransferHeader.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_TransferHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_TransferHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<TransferHeader> TransferHeaders
 		{
 			get {
@@ -362,7 +362,7 @@ namespace Model
 		/// <see cref="CompanyInfo_CashDrawerAudit"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{CashDrawerAudit}" /> representing the <see cref="CashDrawerAudit" />'s where <see crev="CashDrawerAudit.CashCompany"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_CashDrawerAudit", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_CashDrawerAudit", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<CashDrawerAudit> CashDrawerAudits
 		{
 			get {
@@ -386,7 +386,7 @@ namespace Model
 		/// <see cref="CompanyInfo_CashDrawerCount"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{CashDrawerCount}" /> representing the <see cref="CashDrawerCount" />'s where <see crev="CashDrawerCount.CashCompany"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_CashDrawerCount", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_CashDrawerCount", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<CashDrawerCount> CashDrawerCounts
 		{
 			get {
@@ -410,7 +410,7 @@ namespace Model
 		/// <see cref="CompanyInfo_LoyaltyAudit"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{LoyaltyAudit}" /> representing the <see cref="LoyaltyAudit" />'s where <see crev="LoyaltyAudit.LoyaltyCompany"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_LoyaltyAudit", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_LoyaltyAudit", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<LoyaltyAudit> LoyaltyAudits
 		{
 			get {
@@ -434,7 +434,7 @@ namespace Model
 		/// <see cref="CompanyInfo_POHeader"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{POHeader}" /> representing the <see cref="POHeader" />'s where <see crev="POHeader.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_POHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_POHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<POHeader> POHeaders
 		{
 			get {
@@ -458,7 +458,7 @@ namespace Model
 		/// <see cref="CompanyInfo_RequestStockDetail"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{RequestStockDetail}" /> representing the <see cref="RequestStockDetail" />'s where <see crev="RequestStockDetail.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_RequestStockDetail", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_RequestStockDetail", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<RequestStockDetail> RequestStockDetails
 		{
 			get {
@@ -482,7 +482,7 @@ namespace Model
 		/// <see cref="CompanyInfo_RequestStockHeader"/> is the relation describing this relationship.
 		/// </remarks>
 		/// <value>A <see cref="ReadOnlyEntityList{RequestStockHeader}" /> representing the <see cref="RequestStockHeader" />'s where <see crev="RequestStockHeader.CompanyCode"/> equals this <see cref="CompanyInfo.CompanyCode"/>.</value>
-		[RelationProperty("CompanyInfo_RequestStockHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyInfo_RequestStockHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<RequestStockHeader> RequestStockHeaders
 		{
 			get {

@@ -70,7 +70,7 @@ namespace Model {
       get { return false; }
     }
 
-    [RelationProperty("SaleCouponHeader_ReceiptDetail", QueryDirection.ParentToChild)]
+    [RelationProperty("SaleCouponHeader_ReceiptDetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptDetail> ReceiptDetails {
       get {
         ReadOnlyEntityList<ReceiptDetail> interceptedValue;
@@ -83,7 +83,7 @@ namespace Model {
       return (ReadOnlyEntityList<ReceiptDetail>) GetManagedChildren<ReceiptDetail>(EntityRelations.SaleCouponHeader_ReceiptDetail);
     }
       
-    [RelationProperty("SaleCouponHeader_ReceiptHeader", QueryDirection.ParentToChild)]
+    [RelationProperty("SaleCouponHeader_ReceiptHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptHeader> ReceiptHeaders {
       get {
         ReadOnlyEntityList<ReceiptHeader> interceptedValue;
@@ -96,7 +96,7 @@ namespace Model {
       return (ReadOnlyEntityList<ReceiptHeader>) GetManagedChildren<ReceiptHeader>(EntityRelations.SaleCouponHeader_ReceiptHeader);
     }
       
-    [RelationProperty("SaleCouponHeader_SaleCouponFilter", QueryDirection.ParentToChild)]
+    [RelationProperty("SaleCouponHeader_SaleCouponFilter", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SaleCouponFilter> SaleCouponFilters {
       get {
         ReadOnlyEntityList<SaleCouponFilter> interceptedValue;
@@ -109,7 +109,7 @@ namespace Model {
       return (ReadOnlyEntityList<SaleCouponFilter>) GetManagedChildren<SaleCouponFilter>(EntityRelations.SaleCouponHeader_SaleCouponFilter);
     }
       
-    [RelationProperty("SaleCouponHeader_SaleCouponFilter_1", QueryDirection.ParentToChild)]
+    [RelationProperty("SaleCouponHeader_SaleCouponFilter_1", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SaleCouponFilter> SaleCouponFilters_1 {
       get {
         ReadOnlyEntityList<SaleCouponFilter> interceptedValue;
@@ -122,7 +122,7 @@ namespace Model {
       return (ReadOnlyEntityList<SaleCouponFilter>) GetManagedChildren<SaleCouponFilter>(EntityRelations.SaleCouponHeader_SaleCouponFilter_1);
     }
       
-    [RelationProperty("CompanyInfo_SaleCouponHeader", QueryDirection.ChildToParent)]
+    [RelationProperty("CompanyInfo_SaleCouponHeader", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo {
       get {
         CompanyInfo interceptedValue;
@@ -148,7 +148,7 @@ namespace Model {
       OnPropertyChanged(new System.ComponentModel.PropertyChangedEventArgs("CompanyInfo"));
     }
       
-    [RelationProperty("InvGroup_SaleCouponHeader", QueryDirection.ChildToParent)]
+    [RelationProperty("InvGroup_SaleCouponHeader", QueryDirection.ParentQuery)]
     public virtual InvGroup InvGroup {
       get {
         InvGroup interceptedValue;
@@ -174,7 +174,7 @@ namespace Model {
       OnPropertyChanged(new System.ComponentModel.PropertyChangedEventArgs("InvGroup"));
     }
       
-    [RelationProperty("SaleCouponHeader_SaleCouponStore", QueryDirection.ParentToChild)]
+    [RelationProperty("SaleCouponHeader_SaleCouponStore", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SaleCouponStore> SaleCouponStores {
       get {
         ReadOnlyEntityList<SaleCouponStore> interceptedValue;
@@ -187,7 +187,7 @@ namespace Model {
       return (ReadOnlyEntityList<SaleCouponStore>) GetManagedChildren<SaleCouponStore>(EntityRelations.SaleCouponHeader_SaleCouponStore);
     }
       
-    [RelationProperty("SaleCouponHeader_SODetail", QueryDirection.ParentToChild)]
+    [RelationProperty("SaleCouponHeader_SODetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SODetail> SODetails {
       get {
         ReadOnlyEntityList<SODetail> interceptedValue;
@@ -200,7 +200,7 @@ namespace Model {
       return (ReadOnlyEntityList<SODetail>) GetManagedChildren<SODetail>(EntityRelations.SaleCouponHeader_SODetail);
     }
       
-    [RelationProperty("SaleCouponHeader_SOHeader", QueryDirection.ParentToChild)]
+    [RelationProperty("SaleCouponHeader_SOHeader", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SOHeader> SOHeaders {
       get {
         ReadOnlyEntityList<SOHeader> interceptedValue;

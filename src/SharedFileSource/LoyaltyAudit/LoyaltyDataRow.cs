@@ -474,66 +474,66 @@ namespace Model {
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="Id"/> property.
 		/// </summary>
-		public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Loyalty), "Id", typeof(System.Int64), false, true, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Loyalty), "Id", typeof(System.Int64), false, true, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="CompanyCode"/> property.
 		/// </summary>
-		public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Loyalty), "CompanyCode", typeof(System.Int64), true, false, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Loyalty), "CompanyCode", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="CreateDate"/> property.
 		/// </summary>
-		public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Loyalty), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(Loyalty), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="ModifyDate"/> property.
 		/// </summary>
-		public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Loyalty), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Loyalty), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="LookupId"/> property.
 		/// </summary>
-		public static readonly EntityColumn LookupIdEntityColumn = new EntityColumn(typeof(Loyalty), "LookupId", typeof(System.String), true, false, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn LookupIdEntityColumn = new EntityColumn(typeof(Loyalty), "LookupId", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="PointsEarned"/> property.
 		/// </summary>
-		public static readonly EntityColumn PointsEarnedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsEarned", typeof(System.Int32), true, false, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn PointsEarnedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsEarned", typeof(System.Int32), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="PointsRedeemed"/> property.
 		/// </summary>
-		public static readonly EntityColumn PointsRedeemedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsRedeemed", typeof(System.Int32), true, false, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn PointsRedeemedEntityColumn = new EntityColumn(typeof(Loyalty), "PointsRedeemed", typeof(System.Int32), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="PointsBalance"/> property.
 		/// </summary>
-		public static readonly EntityColumn PointsBalanceEntityColumn = new EntityColumn(typeof(Loyalty), "PointsBalance", typeof(System.Int32), true, false, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn PointsBalanceEntityColumn = new EntityColumn(typeof(Loyalty), "PointsBalance", typeof(System.Int32), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="Description01"/> property.
 		/// </summary>
-		public static readonly EntityColumn Description01EntityColumn = new EntityColumn(typeof(Loyalty), "Description01", typeof(System.String), true, false, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn Description01EntityColumn = new EntityColumn(typeof(Loyalty), "Description01", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="Description02"/> property.
 		/// </summary>
-		public static readonly EntityColumn Description02EntityColumn = new EntityColumn(typeof(Loyalty), "Description02", typeof(System.String), true, false, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn Description02EntityColumn = new EntityColumn(typeof(Loyalty), "Description02", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
 		/// Provides a strongly typed instance of the <see cref="IdeaBlade.Persistence.EntityColumn"/> 
 		/// object for the <see cref="Description03"/> property.
 		/// </summary>
-		public static readonly EntityColumn Description03EntityColumn = new EntityColumn(typeof(Loyalty), "Description03", typeof(System.String), true, false, false, DataSourceAccessType.Both);
+		public static readonly EntityColumn Description03EntityColumn = new EntityColumn(typeof(Loyalty), "Description03", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 	}
 }

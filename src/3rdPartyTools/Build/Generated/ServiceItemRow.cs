@@ -51,7 +51,7 @@ namespace Model {
         /// Strongly typed property for the CompanyInfo entity.
         /// </summary>
         /// 
-        [RelationProperty("CompanyInfo_ServiceItem", QueryDirection.Backward)]
+        [RelationProperty("CompanyInfo_ServiceItem", QueryDirection.ParentQuery)]
         public virtual CompanyInfo CompanyInfo {
             get {
             
@@ -84,7 +84,7 @@ namespace Model {
         /// <summary>
         /// Strongly typed property for the related <see cref="ServiceWork"/> entities.
         /// </summary>
-        [RelationProperty("ServiceItem_ServiceWork", QueryDirection.Forward)]
+        [RelationProperty("ServiceItem_ServiceWork", QueryDirection.ChildQuery)]
         public virtual ReadOnlyEntityList<ServiceWork> ServiceWorks {
             get {
             

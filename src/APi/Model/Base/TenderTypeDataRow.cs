@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_TenderType", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_TenderType", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -121,7 +121,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Tenders"/> entity.
     /// </summary>
-    [RelationProperty("Tenders_TenderType", QueryDirection.ParentOnly)]
+    [RelationProperty("Tenders_TenderType", QueryDirection.ParentQuery)]
     public virtual Tenders Tenders
     {
       get

@@ -85,7 +85,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="TenderType"/> entities.
     /// </summary>
-    [RelationProperty("Tenders_TenderType", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Tenders_TenderType", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<TenderType> TenderTypes
     {
       get

@@ -57,7 +57,7 @@ namespace Model {
 		#endregion // ForceSqlDistinct
 
 		#region CompanyLocations Property
-		[RelationPropertyAttribute("TaxGroups_CompanyLocation", QueryDirection.Forward)]
+		[RelationPropertyAttribute("TaxGroups_CompanyLocation", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<CompanyLocation> CompanyLocations { 
 			get {
 				ReadOnlyEntityList<CompanyLocation> vCompanyLocations;
@@ -72,7 +72,7 @@ namespace Model {
 		#endregion // CompanyLocations Property
 
 		#region Customers Property
-		[RelationPropertyAttribute("TaxGroups_Customer", QueryDirection.Forward)]
+		[RelationPropertyAttribute("TaxGroups_Customer", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<Customer> Customers { 
 			get {
 				ReadOnlyEntityList<Customer> vCustomers;
@@ -87,7 +87,7 @@ namespace Model {
 		#endregion // Customers Property
 
 		#region InvGroups Property
-		[RelationPropertyAttribute("TaxGroups_InvGroup", QueryDirection.Forward)]
+		[RelationPropertyAttribute("TaxGroups_InvGroup", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<InvGroup> InvGroups { 
 			get {
 				ReadOnlyEntityList<InvGroup> vInvGroups;
@@ -102,7 +102,7 @@ namespace Model {
 		#endregion // InvGroups Property
 
 		#region TaxGroupItemses Property
-		[RelationPropertyAttribute("TaxGroups_TaxGroupItems", QueryDirection.Forward)]
+		[RelationPropertyAttribute("TaxGroups_TaxGroupItems", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<TaxGroupItems> TaxGroupItemses { 
 			get {
 				ReadOnlyEntityList<TaxGroupItems> vTaxGroupItemses;
@@ -117,7 +117,7 @@ namespace Model {
 		#endregion // TaxGroupItemses Property
 	
 		#region CompanyInfo Property
-		[RelationPropertyAttribute("CompanyInfo_TaxGroups", QueryDirection.Reverse)]
+		[RelationPropertyAttribute("CompanyInfo_TaxGroups", QueryDirection.ParentQuery)]
 		public virtual CompanyInfo CompanyInfo { 
 			get {
 				CompanyInfo vCompanyInfo;

@@ -58,7 +58,7 @@ namespace Model {
     /// <summary>
     /// Get the related CompanyLocation (via CompanyLocation_ReceiptGiftCard).  
     /// </summary>
-    [RelationProperty("CompanyLocation_ReceiptGiftCard", QueryDirection.Inverse)]
+    [RelationProperty("CompanyLocation_ReceiptGiftCard", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation {
       get {
         CompanyLocation value;
@@ -88,7 +88,7 @@ namespace Model {
     /// <summary>
     /// Get the related CompanyInfo (via CompanyInfo_ReceiptGiftCard).  
     /// </summary>
-    [RelationProperty("CompanyInfo_ReceiptGiftCard", QueryDirection.Inverse)]
+    [RelationProperty("CompanyInfo_ReceiptGiftCard", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo {
       get {
         CompanyInfo value;
@@ -118,7 +118,7 @@ namespace Model {
     /// <summary>
     /// Get the related InvGroup (via InvGroup_ReceiptGiftCard).  
     /// </summary>
-    [RelationProperty("InvGroup_ReceiptGiftCard", QueryDirection.Inverse)]
+    [RelationProperty("InvGroup_ReceiptGiftCard", QueryDirection.ParentQuery)]
     public virtual InvGroup InvGroup {
       get {
         InvGroup value;
@@ -148,7 +148,7 @@ namespace Model {
     /// <summary>
     /// Get the related ReceiptDetail (via ReceiptDetail_ReceiptGiftCard).  
     /// </summary>
-    [RelationProperty("ReceiptDetail_ReceiptGiftCard", QueryDirection.Inverse)]
+    [RelationProperty("ReceiptDetail_ReceiptGiftCard", QueryDirection.ParentQuery)]
     public virtual ReceiptDetail ReceiptDetail {
       get {
         ReceiptDetail value;
@@ -178,7 +178,7 @@ namespace Model {
     /// <summary>
     /// Get the related ReceiptTender (via ReceiptTender_ReceiptGiftCard).  
     /// </summary>
-    [RelationProperty("ReceiptTender_ReceiptGiftCard", QueryDirection.Inverse)]
+    [RelationProperty("ReceiptTender_ReceiptGiftCard", QueryDirection.ParentQuery)]
     public virtual ReceiptTender ReceiptTender {
       get {
         ReceiptTender value;
@@ -763,22 +763,22 @@ namespace Model {
       SetColumnValue(ReceiptDetailIdColumn, value);
     }
 
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Id", typeof(long), false, true, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn AuthorizationCodeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "AuthorizationCode", typeof(string), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn ReceiptTenderIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "ReceiptTenderId", typeof(long), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "InvGroupId", typeof(long), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Balance", typeof(decimal), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn AuthAmountEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "AuthAmount", typeof(decimal), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn TokenEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Token", typeof(string), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn MaskedCardNumEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "MaskedCardNum", typeof(string), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn VoidedEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Voided", typeof(bool), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "LocationId", typeof(string), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "TimeStamp", typeof(DateTime), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn TransTimeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "TransTime", typeof(DateTime), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn TransIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "TransId", typeof(string), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "InvoiceNum", typeof(string), true, false, false, DataSourceAccessType.Default);
-    public static readonly EntityColumn ReceiptDetailIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "ReceiptDetailId", typeof(long), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Id", typeof(long), false, true, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AuthorizationCodeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "AuthorizationCode", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ReceiptTenderIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "ReceiptTenderId", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "InvGroupId", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn BalanceEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Balance", typeof(decimal), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AuthAmountEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "AuthAmount", typeof(decimal), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn TokenEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Token", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn MaskedCardNumEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "MaskedCardNum", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn VoidedEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "Voided", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "LocationId", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "TimeStamp", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn TransTimeEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "TransTime", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn TransIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "TransId", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn InvoiceNumEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "InvoiceNum", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ReceiptDetailIdEntityColumn = new EntityColumn(typeof(ReceiptGiftCard), "ReceiptDetailId", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
   }
 }
 #pragma warning restore 1591

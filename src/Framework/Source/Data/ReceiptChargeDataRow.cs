@@ -58,7 +58,7 @@ namespace Model {
     /// <summary>
     /// Provides access to the <see cref="EpsSignature"/> rows related to this <c>ReceiptCharge</c> row.
     /// </summary>
-    [RelationProperty("ReceiptCharge_EpsSignature", QueryDirection.ChildToParent)]
+    [RelationProperty("ReceiptCharge_EpsSignature", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<EpsSignature> EpsSignatures
     {
       get { 
@@ -76,7 +76,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the <see cref="CompanyInfo"/> row related to this <c>ReceiptCharge</c> row.
     /// </summary>
-    [RelationProperty("CompanyInfo_ReceiptCharge", QueryDirection.ParentToChild)]
+    [RelationProperty("CompanyInfo_ReceiptCharge", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get { 
@@ -114,7 +114,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the <see cref="CompanyLocation"/> row related to this <c>ReceiptCharge</c> row.
     /// </summary>
-    [RelationProperty("CompanyLocation_ReceiptCharge", QueryDirection.ParentToChild)]
+    [RelationProperty("CompanyLocation_ReceiptCharge", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation
     {
       get { 
@@ -152,7 +152,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the <see cref="ReceiptTender"/> row related to this <c>ReceiptCharge</c> row.
     /// </summary>
-    [RelationProperty("ReceiptTender_ReceiptCharge", QueryDirection.ParentToChild)]
+    [RelationProperty("ReceiptTender_ReceiptCharge", QueryDirection.ParentQuery)]
     public virtual ReceiptTender ReceiptTender
     {
       get { 
@@ -190,7 +190,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the <see cref="ServiceTender"/> row related to this <c>ReceiptCharge</c> row.
     /// </summary>
-    [RelationProperty("ServiceTender_ReceiptCharge", QueryDirection.ParentToChild)]
+    [RelationProperty("ServiceTender_ReceiptCharge", QueryDirection.ParentQuery)]
     public virtual ServiceTender ServiceTender
     {
       get { 
@@ -228,7 +228,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the <see cref="SOPayment"/> row related to this <c>ReceiptCharge</c> row.
     /// </summary>
-    [RelationProperty("SOPayment_ReceiptCharge", QueryDirection.ParentToChild)]
+    [RelationProperty("SOPayment_ReceiptCharge", QueryDirection.ParentQuery)]
     public virtual SOPayment SOPayment
     {
       get { 
@@ -1659,7 +1659,7 @@ namespace Model {
 		/// <remarks>
 		/// Primary Key
 		/// </remarks>
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Id", typeof(Decimal), false, true, false, DataSourceAccessType.None);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Id", typeof(Decimal), false, true, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1667,7 +1667,7 @@ namespace Model {
 		/// <remarks>
 		/// Foreign Key
 		/// </remarks>
-    public static readonly EntityColumn TenderIDEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderID", typeof(System.Int64), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn TenderIDEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TenderID", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1675,7 +1675,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=20
 		/// </remarks>
-    public static readonly EntityColumn CardTypeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CardType", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn CardTypeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CardType", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1683,7 +1683,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=20
 		/// </remarks>
-    public static readonly EntityColumn MaskedCardNumberEntityColumn = new EntityColumn(typeof(ReceiptCharge), "MaskedCardNumber", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn MaskedCardNumberEntityColumn = new EntityColumn(typeof(ReceiptCharge), "MaskedCardNumber", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1691,7 +1691,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=40
 		/// </remarks>
-    public static readonly EntityColumn CardHolderNameEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CardHolderName", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn CardHolderNameEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CardHolderName", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1699,7 +1699,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=10
 		/// </remarks>
-    public static readonly EntityColumn ApprovalCodeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ApprovalCode", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn ApprovalCodeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ApprovalCode", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1707,7 +1707,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=10
 		/// </remarks>
-    public static readonly EntityColumn TransNumEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TransNum", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn TransNumEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TransNum", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1715,17 +1715,17 @@ namespace Model {
 		/// <remarks>
 		/// Foreign Key
 		/// </remarks>
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CompanyCode", typeof(System.Int64), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CompanyCode", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
     /// </summary>
-    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TimeStamp", typeof(System.DateTime), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TimeStamp", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
     /// </summary>
-    public static readonly EntityColumn VoidedEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Voided", typeof(System.Boolean), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn VoidedEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Voided", typeof(System.Boolean), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1733,12 +1733,12 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=10
 		/// </remarks>
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "LocationId", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "LocationId", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
     /// </summary>
-    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1746,7 +1746,7 @@ namespace Model {
 		/// <remarks>
 		/// Foreign Key
 		/// </remarks>
-    public static readonly EntityColumn SOPaymentIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "SOPaymentId", typeof(System.Int64), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn SOPaymentIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "SOPaymentId", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1754,12 +1754,12 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=100
 		/// </remarks>
-    public static readonly EntityColumn TokenEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Token", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn TokenEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Token", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
     /// </summary>
-    public static readonly EntityColumn TimeStampUTCEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TimeStampUTC", typeof(System.DateTime), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn TimeStampUTCEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TimeStampUTC", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1767,7 +1767,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn TextResponseEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TextResponse", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn TextResponseEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TextResponse", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1775,7 +1775,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=100
 		/// </remarks>
-    public static readonly EntityColumn AcqRefDataEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AcqRefData", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn AcqRefDataEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AcqRefData", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1783,7 +1783,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn ProcessDataEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ProcessData", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn ProcessDataEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ProcessData", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1791,12 +1791,12 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn InvoiceNumberEntityColumn = new EntityColumn(typeof(ReceiptCharge), "InvoiceNumber", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn InvoiceNumberEntityColumn = new EntityColumn(typeof(ReceiptCharge), "InvoiceNumber", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
     /// </summary>
-    public static readonly EntityColumn GCTenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "GCTenderId", typeof(System.Int64), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn GCTenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "GCTenderId", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1804,7 +1804,7 @@ namespace Model {
 		/// <remarks>
 		/// Foreign Key
 		/// </remarks>
-    public static readonly EntityColumn ServiceTenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ServiceTenderId", typeof(System.Int64), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn ServiceTenderIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ServiceTenderId", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1812,7 +1812,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn EntryMethodEntityColumn = new EntityColumn(typeof(ReceiptCharge), "EntryMethod", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn EntryMethodEntityColumn = new EntityColumn(typeof(ReceiptCharge), "EntryMethod", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1820,7 +1820,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn AppLabelEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AppLabel", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn AppLabelEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AppLabel", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1828,7 +1828,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn AIDEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AID", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn AIDEntityColumn = new EntityColumn(typeof(ReceiptCharge), "AID", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1836,7 +1836,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn TVREntityColumn = new EntityColumn(typeof(ReceiptCharge), "TVR", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn TVREntityColumn = new EntityColumn(typeof(ReceiptCharge), "TVR", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1844,7 +1844,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn IADEntityColumn = new EntityColumn(typeof(ReceiptCharge), "IAD", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn IADEntityColumn = new EntityColumn(typeof(ReceiptCharge), "IAD", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1852,7 +1852,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn TSIEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TSI", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn TSIEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TSI", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1860,7 +1860,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn CVMEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CVM", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn CVMEntityColumn = new EntityColumn(typeof(ReceiptCharge), "CVM", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1868,7 +1868,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn DateEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Date", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn DateEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Date", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1876,7 +1876,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn TimeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Time", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn TimeEntityColumn = new EntityColumn(typeof(ReceiptCharge), "Time", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1884,7 +1884,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn ARCEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ARC", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn ARCEntityColumn = new EntityColumn(typeof(ReceiptCharge), "ARC", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1892,7 +1892,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn MerchantIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "MerchantId", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn MerchantIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "MerchantId", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
 		/// <summary>
     /// Provides quick access to the ReceiptCharge table's ColumnMetadata.
@@ -1900,7 +1900,7 @@ namespace Model {
 		/// <remarks>
 		/// MaxTextLength=50
 		/// </remarks>
-    public static readonly EntityColumn TerminalIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TerminalId", typeof(System.String), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn TerminalIdEntityColumn = new EntityColumn(typeof(ReceiptCharge), "TerminalId", typeof(System.String), true, false, false, DataSourceAccessType.ReadWrite);
 
     #endregion
 

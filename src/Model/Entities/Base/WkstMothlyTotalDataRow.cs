@@ -662,85 +662,85 @@ namespace Model {
     /// Represents the mapping between the Entity property
     /// Id and the Table Column WkstMothlyTotal.Id.
     /// </summary>
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "Id", typeof(Int64), false, true, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "Id", typeof(Int64), false, true, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// CompanyCode and the Table Column WkstMothlyTotal.CompanyCode.
     /// </summary>
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "CompanyCode", typeof(Int64), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "CompanyCode", typeof(Int64), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// InvGroupId and the Table Column WkstMothlyTotal.InvGroupId.
     /// </summary>
-    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "InvGroupId", typeof(Int64), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "InvGroupId", typeof(Int64), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// LocationId and the Table Column WkstMothlyTotal.LocationId.
     /// </summary>
-    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "LocationId", typeof(String), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "LocationId", typeof(String), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// MonthStart and the Table Column WkstMothlyTotal.MonthStart.
     /// </summary>
-    public static readonly EntityColumn MonthStartEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "MonthStart", typeof(DateTime), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn MonthStartEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "MonthStart", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// ModifyDate and the Table Column WkstMothlyTotal.ModifyDate.
     /// </summary>
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ModifyDate", typeof(DateTime), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ModifyDate", typeof(DateTime), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// Total and the Table Column WkstMothlyTotal.Total.
     /// </summary>
-    public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "Total", typeof(Decimal), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "Total", typeof(Decimal), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// ReceiptCount and the Table Column WkstMothlyTotal.ReceiptCount.
     /// </summary>
-    public static readonly EntityColumn ReceiptCountEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ReceiptCount", typeof(Int64), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn ReceiptCountEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ReceiptCount", typeof(Int64), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// QtyCount and the Table Column WkstMothlyTotal.QtyCount.
     /// </summary>
-    public static readonly EntityColumn QtyCountEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "QtyCount", typeof(Decimal), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn QtyCountEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "QtyCount", typeof(Decimal), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// Profit and the Table Column WkstMothlyTotal.Profit.
     /// </summary>
-    public static readonly EntityColumn ProfitEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "Profit", typeof(Decimal), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn ProfitEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "Profit", typeof(Decimal), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// SoDepositTotal and the Table Column WkstMothlyTotal.SoDepositTotal.
     /// </summary>
-    public static readonly EntityColumn SoDepositTotalEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "SoDepositTotal", typeof(Decimal), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn SoDepositTotalEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "SoDepositTotal", typeof(Decimal), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// SoDepositCount and the Table Column WkstMothlyTotal.SoDepositCount.
     /// </summary>
-    public static readonly EntityColumn SoDepositCountEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "SoDepositCount", typeof(Int64), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn SoDepositCountEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "SoDepositCount", typeof(Int64), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// ServiceDepositTotal and the Table Column WkstMothlyTotal.ServiceDepositTotal.
     /// </summary>
-    public static readonly EntityColumn ServiceDepositTotalEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ServiceDepositTotal", typeof(Decimal), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn ServiceDepositTotalEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ServiceDepositTotal", typeof(Decimal), true, false, false, DataSourceAccessType.ReadWrite);
 
     /// <summary>
     /// Represents the mapping between the Entity property
     /// ServiceDepositCount and the Table Column WkstMothlyTotal.ServiceDepositCount.
     /// </summary>
-    public static readonly EntityColumn ServiceDepositCountEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ServiceDepositCount", typeof(Int64), true, false, false, DataSourceAccessType.Default);
+    public static readonly EntityColumn ServiceDepositCountEntityColumn = new EntityColumn(typeof(WkstMothlyTotal), "ServiceDepositCount", typeof(Int64), true, false, false, DataSourceAccessType.ReadWrite);
 		#endregion
 
     #endregion

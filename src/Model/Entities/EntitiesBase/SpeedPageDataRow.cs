@@ -66,7 +66,7 @@ using System.Linq.Expressions;
     /// SpeedMenu - SpeedPage
     /// </summary>
     /// <value></value>
-    [RelationPropertyAttribute("SpeedMenu_SpeedPage", QueryDirection.Backward)]
+    [RelationPropertyAttribute("SpeedMenu_SpeedPage", QueryDirection.ParentQuery)]
     public virtual SpeedMenu SpeedMenu {
       get {
         SpeedMenu tempResult130;
@@ -100,7 +100,7 @@ using System.Linq.Expressions;
     /// SpeedPage - SpeedPageItem
     /// </summary>
     /// <value></value>
-    [RelationPropertyAttribute("SpeedPage_SpeedPageItem", QueryDirection.Forward)]
+    [RelationPropertyAttribute("SpeedPage_SpeedPageItem", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SpeedPageItem> SpeedPageItems {
       get {
         ReadOnlyEntityList<SpeedPageItem> tempResult131;
@@ -482,15 +482,15 @@ using System.Linq.Expressions;
     }
     #endregion
     
-    public static readonly EntityColumn PageIdEntityColumn = new EntityColumn(typeof(SpeedPage), "PageId", typeof(long), false, true, false, DataSourceAccessType.None);
-    public static readonly EntityColumn PageNameEntityColumn = new EntityColumn(typeof(SpeedPage), "PageName", typeof(string), true, false, false, DataSourceAccessType.None);
-    public static readonly EntityColumn ColsEntityColumn = new EntityColumn(typeof(SpeedPage), "Cols", typeof(long), true, false, false, DataSourceAccessType.None);
-    public static readonly EntityColumn RowsEntityColumn = new EntityColumn(typeof(SpeedPage), "Rows", typeof(long), true, false, false, DataSourceAccessType.None);
-    public static readonly EntityColumn AffectsInvEntityColumn = new EntityColumn(typeof(SpeedPage), "AffectsInv", typeof(bool), true, false, false, DataSourceAccessType.None);
-    public static readonly EntityColumn SpeedMenuIdEntityColumn = new EntityColumn(typeof(SpeedPage), "SpeedMenuId", typeof(long), true, false, false, DataSourceAccessType.None);
-    public static readonly EntityColumn PositionEntityColumn = new EntityColumn(typeof(SpeedPage), "Position", typeof(int), true, false, false, DataSourceAccessType.None);
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedPage), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.None);
-    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SpeedPage), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.None);
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SpeedPage), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.None);
+    public static readonly EntityColumn PageIdEntityColumn = new EntityColumn(typeof(SpeedPage), "PageId", typeof(long), false, true, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn PageNameEntityColumn = new EntityColumn(typeof(SpeedPage), "PageName", typeof(string), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ColsEntityColumn = new EntityColumn(typeof(SpeedPage), "Cols", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn RowsEntityColumn = new EntityColumn(typeof(SpeedPage), "Rows", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn AffectsInvEntityColumn = new EntityColumn(typeof(SpeedPage), "AffectsInv", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn SpeedMenuIdEntityColumn = new EntityColumn(typeof(SpeedPage), "SpeedMenuId", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn PositionEntityColumn = new EntityColumn(typeof(SpeedPage), "Position", typeof(int), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(SpeedPage), "CompanyCode", typeof(long), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(SpeedPage), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
+    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(SpeedPage), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
   }
 }

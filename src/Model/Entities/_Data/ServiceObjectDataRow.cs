@@ -56,7 +56,7 @@ public abstract class ServiceObjectDataRow : Entity, IRdbEntity {
 
         #region InvSNs
 
-        [RelationProperty("ServiceObject_InvSN", QueryDirection.Forward)]
+        [RelationProperty("ServiceObject_InvSN", QueryDirection.ChildQuery)]
         public virtual ReadOnlyEntityList<InvSN> InvSNs {
             get {
                 ReadOnlyEntityList<InvSN> retVal;
@@ -72,7 +72,7 @@ public abstract class ServiceObjectDataRow : Entity, IRdbEntity {
 
         #region ServiceHeaders
 
-        [RelationProperty("ServiceObject_ServiceHeader", QueryDirection.Forward)]
+        [RelationProperty("ServiceObject_ServiceHeader", QueryDirection.ChildQuery)]
         public virtual ReadOnlyEntityList<ServiceHeader> ServiceHeaders {
             get {
                 ReadOnlyEntityList<ServiceHeader> retVal;
@@ -88,7 +88,7 @@ public abstract class ServiceObjectDataRow : Entity, IRdbEntity {
 
         #region CompanyInfo
 
-        [RelationProperty("CompanyInfo_ServiceObject", QueryDirection.Inverse)]
+        [RelationProperty("CompanyInfo_ServiceObject", QueryDirection.ParentQuery)]
         public virtual CompanyInfo CompanyInfo {
             get {
                 CompanyInfo retVal;
@@ -117,7 +117,7 @@ public abstract class ServiceObjectDataRow : Entity, IRdbEntity {
 
         #region Customer
 
-        [RelationProperty("Customer_ServiceObject", QueryDirection.Inverse)]
+        [RelationProperty("Customer_ServiceObject", QueryDirection.ParentQuery)]
         public virtual Customer Customer {
             get {
                 Customer retVal;

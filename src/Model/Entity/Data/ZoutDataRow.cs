@@ -76,7 +76,7 @@ namespace Model {
     /// Gets or sets the parent CompanyLocation object.
     /// </summary>
     [
-    RelationProperty("CompanyLocation_Zout", QueryDirection.Naked)
+    RelationProperty("CompanyLocation_Zout", QueryDirection.ParentQuery)
     ]
     public virtual CompanyLocation CompanyLocation {
       get {
@@ -114,7 +114,7 @@ namespace Model {
     /// Gets or sets the parent CompanyInfo object.
     /// </summary>
     [
-    RelationProperty("CompanyInfo_Zout", QueryDirection.Naked)
+    RelationProperty("CompanyInfo_Zout", QueryDirection.ParentQuery)
     ]
     public virtual CompanyInfo CompanyInfo {
       get {
@@ -152,7 +152,7 @@ namespace Model {
     /// Gets or sets the parent InvGroup object.
     /// </summary>
     [
-    RelationProperty("InvGroup_Zout", QueryDirection.Naked)
+    RelationProperty("InvGroup_Zout", QueryDirection.ParentQuery)
     ]
     public virtual InvGroup InvGroup {
       get {
@@ -190,7 +190,7 @@ namespace Model {
     /// Gets or sets the parent Employee object.
     /// </summary>
     [
-    RelationProperty("Employee_Zout", QueryDirection.Naked)
+    RelationProperty("Employee_Zout", QueryDirection.ParentQuery)
     ]
     public virtual Employee Employee {
       get {

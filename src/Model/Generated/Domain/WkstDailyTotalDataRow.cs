@@ -86,7 +86,7 @@ namespace Model
     /// <summary>
     /// Loads <see cref="CompanyLocation"/> that is related to this <c>WkstDailyTotal</c>.
     /// </summary>
-    [RelationProperty("CompanyLocation_WkstDailyTotal", QueryDirection.FromChildToParent)]
+    [RelationProperty("CompanyLocation_WkstDailyTotal", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation { 
 	    get { CompanyLocation value; if (GetInterceptor<CompanyLocation>("CompanyLocation", PropertyGetterCore<CompanyLocation>(GetCompanyLocationImpl), out value)) 
 		     return value; else return GetCompanyLocationImpl(); }
@@ -106,7 +106,7 @@ namespace Model
     /// <summary>
     /// Loads <see cref="CompanyInfo"/> that is related to this <c>WkstDailyTotal</c>.
     /// </summary>
-    [RelationProperty("CompanyInfo_WkstDailyTotal", QueryDirection.FromChildToParent)]
+    [RelationProperty("CompanyInfo_WkstDailyTotal", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo { 
 	    get { CompanyInfo value; if (GetInterceptor<CompanyInfo>("CompanyInfo", PropertyGetterCore<CompanyInfo>(GetCompanyInfoImpl), out value)) 
 		     return value; else return GetCompanyInfoImpl(); }
@@ -126,7 +126,7 @@ namespace Model
     /// <summary>
     /// Loads <see cref="InvGroup"/> that is related to this <c>WkstDailyTotal</c>.
     /// </summary>
-    [RelationProperty("InvGroup_WkstDailyTotal", QueryDirection.FromChildToParent)]
+    [RelationProperty("InvGroup_WkstDailyTotal", QueryDirection.ParentQuery)]
     public virtual InvGroup InvGroup { 
 	    get { InvGroup value; if (GetInterceptor<InvGroup>("InvGroup", PropertyGetterCore<InvGroup>(GetInvGroupImpl), out value)) 
 		     return value; else return GetInvGroupImpl(); }

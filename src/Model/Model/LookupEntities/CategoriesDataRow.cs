@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="Categories"/> entities.
     /// </summary>
-    [RelationProperty("Categories_Categories", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Categories_Categories", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<Categories> Categorieses
     {
       get
@@ -101,7 +101,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="Inventory"/> entities.
     /// </summary>
-    [RelationProperty("Categories_Inventory", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Categories_Inventory", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<Inventory> Inventories
     {
       get
@@ -118,7 +118,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptDetail"/> entities.
     /// </summary>
-    [RelationProperty("Categories_ReceiptDetail", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Categories_ReceiptDetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptDetail> ReceiptDetails
     {
       get
@@ -135,7 +135,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="SubCategory"/> entities.
     /// </summary>
-    [RelationProperty("Categories_SubCategory", QueryDirection.ChildrenOnly)]
+    [RelationProperty("Categories_SubCategory", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SubCategory> SubCategories
     {
       get
@@ -152,7 +152,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Categories"/> entity.
     /// </summary>
-    [RelationProperty("Categories_Categories", QueryDirection.ParentOnly)]
+    [RelationProperty("Categories_Categories", QueryDirection.ParentQuery)]
     public virtual Categories Categories
     {
       get
@@ -188,7 +188,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_Categories", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_Categories", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -224,7 +224,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Departments"/> entity.
     /// </summary>
-    [RelationProperty("Departments_Categories", QueryDirection.ParentOnly)]
+    [RelationProperty("Departments_Categories", QueryDirection.ParentQuery)]
     public virtual Departments Departments
     {
       get

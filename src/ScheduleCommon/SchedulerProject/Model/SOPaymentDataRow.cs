@@ -185,7 +185,7 @@ namespace Model {
     /// Gets a collection of ReceiptCharge entities where parent
     /// SOPayment = this SOPayment.
     /// </value>
-    [RelationProperty("SOPayment_ReceiptCharge", QueryDirection.Down)]
+    [RelationProperty("SOPayment_ReceiptCharge", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptCharge> ReceiptCharges {
       get {
         ReadOnlyEntityList<ReceiptCharge> result;
@@ -199,7 +199,7 @@ namespace Model {
     /// <value>
     /// Gets or sets the parent SOHeader.
     /// </value>
-    [RelationProperty("SOHeader_SOPayment", QueryDirection.Up)]
+    [RelationProperty("SOHeader_SOPayment", QueryDirection.ParentQuery)]
     public virtual SOHeader SOHeader {
       get {
         SOHeader result;

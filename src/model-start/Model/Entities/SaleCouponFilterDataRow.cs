@@ -55,7 +55,7 @@ namespace Model {
 		/// <summary>
 		/// A SaleCouponFilter must be related to a SaleCouponHeader.
 		/// </summary>
-		[RelationProperty("SaleCouponHeader_SaleCouponFilter", QueryDirection.None)]
+		[RelationProperty("SaleCouponHeader_SaleCouponFilter", QueryDirection.ParentQuery)]
 		public virtual SaleCouponHeader SaleCouponHeader {
 			get {
 				SaleCouponHeader entity;
@@ -86,7 +86,7 @@ namespace Model {
 		/// <summary>
 		/// A SaleCouponFilter may be related to a SaleCouponHeader.
 		/// </summary>
-		[RelationProperty("SaleCouponHeader_SaleCouponFilter_1", QueryDirection.None)]
+		[RelationProperty("SaleCouponHeader_SaleCouponFilter_1", QueryDirection.ParentQuery)]
 		public virtual SaleCouponHeader SaleCouponHeader_1 {
 			get {
 				SaleCouponHeader entity;

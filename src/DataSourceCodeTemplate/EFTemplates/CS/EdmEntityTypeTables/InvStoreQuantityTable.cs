@@ -61,7 +61,7 @@ namespace Model {
 
     #region Relations
         
-    [RelationProperty("InvStoreQuantity_InvSN", QueryDirection.ChildToParent)]
+    [RelationProperty("InvStoreQuantity_InvSN", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<InvSN> InvSNs {
       get {
       ReadOnlyEntityList<InvSN> propertyValue;
@@ -74,7 +74,7 @@ namespace Model {
       return GetManagedChildren<InvSN>(EntityRelations.InvStoreQuantity_InvSN);
     }
         
-    [RelationProperty("CompanyLocation_InvStoreQuantity", QueryDirection.ParentToChild)]
+    [RelationProperty("CompanyLocation_InvStoreQuantity", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation {
       get {
       CompanyLocation propertyValue;
@@ -100,7 +100,7 @@ namespace Model {
       OnPropertyChanged(new System.ComponentModel.PropertyChangedEventArgs("CompanyLocation"));
     }
         
-    [RelationProperty("Inventory_InvStoreQuantity", QueryDirection.ParentToChild)]
+    [RelationProperty("Inventory_InvStoreQuantity", QueryDirection.ParentQuery)]
     public virtual Inventory Inventory {
       get {
       Inventory propertyValue;
@@ -126,7 +126,7 @@ namespace Model {
       OnPropertyChanged(new System.ComponentModel.PropertyChangedEventArgs("Inventory"));
     }
         
-    [RelationProperty("InvGroup_InvStoreQuantity", QueryDirection.ParentToChild)]
+    [RelationProperty("InvGroup_InvStoreQuantity", QueryDirection.ParentQuery)]
     public virtual InvGroup InvGroup {
       get {
       InvGroup propertyValue;

@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Inventory"/> entity.
     /// </summary>
-    [RelationProperty("Inventory_InvKitItems", QueryDirection.ParentOnly)]
+    [RelationProperty("Inventory_InvKitItems", QueryDirection.ParentQuery)]
     public virtual Inventory Inventory
     {
       get
@@ -121,7 +121,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Inventory"/> entity.
     /// </summary>
-    [RelationProperty("Inventory_InvKitItems_1", QueryDirection.ParentOnly)]
+    [RelationProperty("Inventory_InvKitItems_1", QueryDirection.ParentQuery)]
     public virtual Inventory Inventory_1
     {
       get
@@ -158,7 +158,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_InvKitItems", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_InvKitItems", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get

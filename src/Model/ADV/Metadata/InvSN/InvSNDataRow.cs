@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceiptDetail"/> entities.
     /// </summary>
-    [RelationProperty("InvSN_ReceiptDetail", QueryDirection.ChildrenOnly)]
+    [RelationProperty("InvSN_ReceiptDetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceiptDetail> ReceiptDetails
     {
       get
@@ -102,7 +102,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyInfo"/> entity.
     /// </summary>
-    [RelationProperty("CompanyInfo_InvSN", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyInfo_InvSN", QueryDirection.ParentQuery)]
     public virtual CompanyInfo CompanyInfo
     {
       get
@@ -139,7 +139,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Customer"/> entity.
     /// </summary>
-    [RelationProperty("Customer_InvSN", QueryDirection.ParentOnly)]
+    [RelationProperty("Customer_InvSN", QueryDirection.ParentQuery)]
     public virtual Customer Customer
     {
       get
@@ -176,7 +176,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Inventory"/> entity.
     /// </summary>
-    [RelationProperty("Inventory_InvSN", QueryDirection.ParentOnly)]
+    [RelationProperty("Inventory_InvSN", QueryDirection.ParentQuery)]
     public virtual Inventory Inventory
     {
       get
@@ -213,7 +213,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="InvGroup"/> entity.
     /// </summary>
-    [RelationProperty("InvGroup_InvSN", QueryDirection.ParentOnly)]
+    [RelationProperty("InvGroup_InvSN", QueryDirection.ParentQuery)]
     public virtual InvGroup InvGroup
     {
       get
@@ -250,7 +250,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="InvStoreQuantity"/> entity.
     /// </summary>
-    [RelationProperty("InvStoreQuantity_InvSN", QueryDirection.ParentOnly)]
+    [RelationProperty("InvStoreQuantity_InvSN", QueryDirection.ParentQuery)]
     public virtual InvStoreQuantity InvStoreQuantity
     {
       get
@@ -287,7 +287,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="ReceiptDetail"/> entity.
     /// </summary>
-    [RelationProperty("ReceiptDetail_InvSN", QueryDirection.ParentOnly)]
+    [RelationProperty("ReceiptDetail_InvSN", QueryDirection.ParentQuery)]
     public virtual ReceiptDetail ReceiptDetail
     {
       get
@@ -324,7 +324,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="ReceiptDetail"/> entity.
     /// </summary>
-    [RelationProperty("ReceiptDetail_InvSN_1", QueryDirection.ParentOnly)]
+    [RelationProperty("ReceiptDetail_InvSN_1", QueryDirection.ParentQuery)]
     public virtual ReceiptDetail ReceiptDetail_1
     {
       get
@@ -361,7 +361,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="ServiceObject"/> entity.
     /// </summary>
-    [RelationProperty("ServiceObject_InvSN", QueryDirection.ParentOnly)]
+    [RelationProperty("ServiceObject_InvSN", QueryDirection.ParentQuery)]
     public virtual ServiceObject ServiceObject
     {
       get
@@ -398,7 +398,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="SODetail"/> entity.
     /// </summary>
-    [RelationProperty("SODetail_InvSN", QueryDirection.ParentOnly)]
+    [RelationProperty("SODetail_InvSN", QueryDirection.ParentQuery)]
     public virtual SODetail SODetail
     {
       get
@@ -435,7 +435,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="TransferDetail"/> entity.
     /// </summary>
-    [RelationProperty("TransferDetail_InvSN", QueryDirection.ParentOnly)]
+    [RelationProperty("TransferDetail_InvSN", QueryDirection.ParentQuery)]
     public virtual TransferDetail TransferDetail
     {
       get
@@ -472,7 +472,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="ReceivingDetail"/> entity.
     /// </summary>
-    [RelationProperty("ReceivingDetail_InvSN", QueryDirection.ParentOnly)]
+    [RelationProperty("ReceivingDetail_InvSN", QueryDirection.ParentQuery)]
     public virtual ReceivingDetail ReceivingDetail
     {
       get

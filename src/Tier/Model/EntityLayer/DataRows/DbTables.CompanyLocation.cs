@@ -82,7 +82,7 @@ namespace Model {
         /// <summary>
 		/// Returns the related Addresses (via the Addresses_CompanyLocation relation).
 		/// </summary>
-		[RelationProperty("Addresses_CompanyLocation", QueryDirection.Backward)]
+		[RelationProperty("Addresses_CompanyLocation", QueryDirection.ParentQuery)]
 		public virtual Addresses Addresses {
 			get {
                 Addresses result;
@@ -115,7 +115,7 @@ namespace Model {
 		/// <summary>
 		/// Returns the related CompanyInfo (via the CompanyInfo_CompanyLocation relation).
 		/// </summary>
-		[RelationProperty("CompanyInfo_CompanyLocation", QueryDirection.Backward)]
+		[RelationProperty("CompanyInfo_CompanyLocation", QueryDirection.ParentQuery)]
 		public virtual CompanyInfo CompanyInfo {
 			get {
                 CompanyInfo result;
@@ -148,7 +148,7 @@ namespace Model {
 		/// <summary>
 		/// Returns the related InvGroup (via the InvGroup_CompanyLocation relation).
 		/// </summary>
-		[RelationProperty("InvGroup_CompanyLocation", QueryDirection.Backward)]
+		[RelationProperty("InvGroup_CompanyLocation", QueryDirection.ParentQuery)]
 		public virtual InvGroup InvGroup {
 			get {
                 InvGroup result;
@@ -182,7 +182,7 @@ namespace Model {
 		/// Returns related InvQtyAudits (via the CompanyLocation_InvQtyAudit relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_InvQtyAudit", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_InvQtyAudit", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<InvQtyAudit> InvQtyAudits { 
 			get {
                 ReadOnlyEntityList<InvQtyAudit> result;
@@ -199,7 +199,7 @@ namespace Model {
 		/// Returns related InvStoreQuantities (via the CompanyLocation_InvStoreQuantity relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_InvStoreQuantity", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_InvStoreQuantity", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<InvStoreQuantity> InvStoreQuantities { 
 			get {
                 ReadOnlyEntityList<InvStoreQuantity> result;
@@ -216,7 +216,7 @@ namespace Model {
 		/// Returns related ReceiptHeaders (via the CompanyLocation_ReceiptHeader relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_ReceiptHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_ReceiptHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ReceiptHeader> ReceiptHeaders { 
 			get {
                 ReadOnlyEntityList<ReceiptHeader> result;
@@ -233,7 +233,7 @@ namespace Model {
 		/// Returns related ReceiptStaffs (via the CompanyLocation_ReceiptStaff relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_ReceiptStaff", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_ReceiptStaff", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ReceiptStaff> ReceiptStaffs { 
 			get {
                 ReadOnlyEntityList<ReceiptStaff> result;
@@ -249,7 +249,7 @@ namespace Model {
 		/// <summary>
 		/// Returns the related TaxGroups (via the TaxGroups_CompanyLocation relation).
 		/// </summary>
-		[RelationProperty("TaxGroups_CompanyLocation", QueryDirection.Backward)]
+		[RelationProperty("TaxGroups_CompanyLocation", QueryDirection.ParentQuery)]
 		public virtual TaxGroups TaxGroups {
 			get {
                 TaxGroups result;
@@ -283,7 +283,7 @@ namespace Model {
 		/// Returns related TimeClocks (via the CompanyLocation_TimeClock relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_TimeClock", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_TimeClock", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<TimeClock> TimeClocks { 
 			get {
                 ReadOnlyEntityList<TimeClock> result;
@@ -300,7 +300,7 @@ namespace Model {
 		/// Returns related WkstDailyTotals (via the CompanyLocation_WkstDailyTotal relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_WkstDailyTotal", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_WkstDailyTotal", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<WkstDailyTotal> WkstDailyTotals { 
 			get {
                 ReadOnlyEntityList<WkstDailyTotal> result;
@@ -317,7 +317,7 @@ namespace Model {
 		/// Returns related WkstMothlyTotals (via the CompanyLocation_WkstMothlyTotal relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_WkstMothlyTotal", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_WkstMothlyTotal", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<WkstMothlyTotal> WkstMothlyTotals { 
 			get {
                 ReadOnlyEntityList<WkstMothlyTotal> result;
@@ -334,7 +334,7 @@ namespace Model {
 		/// Returns related WkstWeeklyTotals (via the CompanyLocation_WkstWeeklyTotal relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_WkstWeeklyTotal", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_WkstWeeklyTotal", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<WkstWeeklyTotal> WkstWeeklyTotals { 
 			get {
                 ReadOnlyEntityList<WkstWeeklyTotal> result;
@@ -351,7 +351,7 @@ namespace Model {
 		/// Returns related Zouts (via the CompanyLocation_Zout relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_Zout", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_Zout", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<Zout> Zouts { 
 			get {
                 ReadOnlyEntityList<Zout> result;
@@ -368,7 +368,7 @@ namespace Model {
 		/// Returns related ReceiptCharges (via the CompanyLocation_ReceiptCharge relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_ReceiptCharge", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_ReceiptCharge", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ReceiptCharge> ReceiptCharges { 
 			get {
                 ReadOnlyEntityList<ReceiptCharge> result;
@@ -385,7 +385,7 @@ namespace Model {
 		/// Returns related ReceiptGiftCards (via the CompanyLocation_ReceiptGiftCard relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_ReceiptGiftCard", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_ReceiptGiftCard", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ReceiptGiftCard> ReceiptGiftCards { 
 			get {
                 ReadOnlyEntityList<ReceiptGiftCard> result;
@@ -402,7 +402,7 @@ namespace Model {
 		/// Returns related ServiceHeaders (via the CompanyLocation_ServiceHeader relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_ServiceHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_ServiceHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceHeader> ServiceHeaders { 
 			get {
                 ReadOnlyEntityList<ServiceHeader> result;
@@ -419,7 +419,7 @@ namespace Model {
 		/// Returns related ServiceTenders (via the CompanyLocation_ServiceTender relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_ServiceTender", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_ServiceTender", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceTender> ServiceTenders { 
 			get {
                 ReadOnlyEntityList<ServiceTender> result;
@@ -436,7 +436,7 @@ namespace Model {
 		/// Returns related SOHeaders (via the CompanyLocation_SOHeader relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_SOHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_SOHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<SOHeader> SOHeaders { 
 			get {
                 ReadOnlyEntityList<SOHeader> result;
@@ -453,7 +453,7 @@ namespace Model {
 		/// Returns related TransferHeaders (via the CompanyLocation_TransferHeader relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_TransferHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_TransferHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<TransferHeader> TransferHeaders { 
 			get {
                 ReadOnlyEntityList<TransferHeader> result;
@@ -470,7 +470,7 @@ namespace Model {
 		/// Returns related CashDrawerAudits (via the CompanyLocation_CashDrawerAudit relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_CashDrawerAudit", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_CashDrawerAudit", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<CashDrawerAudit> CashDrawerAudits { 
 			get {
                 ReadOnlyEntityList<CashDrawerAudit> result;
@@ -487,7 +487,7 @@ namespace Model {
 		/// Returns related CashDrawerCounts (via the CompanyLocation_CashDrawerCount relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_CashDrawerCount", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_CashDrawerCount", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<CashDrawerCount> CashDrawerCounts { 
 			get {
                 ReadOnlyEntityList<CashDrawerCount> result;
@@ -504,7 +504,7 @@ namespace Model {
 		/// Returns related LoyaltyAudits (via the CompanyLocation_LoyaltyAudit relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_LoyaltyAudit", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_LoyaltyAudit", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<LoyaltyAudit> LoyaltyAudits { 
 			get {
                 ReadOnlyEntityList<LoyaltyAudit> result;
@@ -521,7 +521,7 @@ namespace Model {
 		/// Returns related POHeaders (via the CompanyLocation_POHeader relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_POHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_POHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<POHeader> POHeaders { 
 			get {
                 ReadOnlyEntityList<POHeader> result;
@@ -538,7 +538,7 @@ namespace Model {
 		/// Returns related ReceivingHeaders (via the CompanyLocation_ReceivingHeader relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_ReceivingHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_ReceivingHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ReceivingHeader> ReceivingHeaders { 
 			get {
                 ReadOnlyEntityList<ReceivingHeader> result;
@@ -555,7 +555,7 @@ namespace Model {
 		/// Returns related RequestStockHeaders (via the CompanyLocation_RequestStockHeader relation). Accessing this property will
 		/// trigger the query if the related entities are not already in cache.
 		/// </summary>
-		[RelationProperty("CompanyLocation_RequestStockHeader", QueryDirection.Forward)]
+		[RelationProperty("CompanyLocation_RequestStockHeader", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<RequestStockHeader> RequestStockHeaders { 
 			get {
                 ReadOnlyEntityList<RequestStockHeader> result;

@@ -51,7 +51,7 @@ namespace Model {
 		#region ChildProperties
         // Properties that access child objects
 		[RelationProperty(
-			"ServiceHeader_ServiceDetail", QueryDirection.ToChildren)]
+			"ServiceHeader_ServiceDetail", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceDetail> ServiceDetails {
 			get {
                 ReadOnlyEntityList<ServiceDetail> interceptedValue;
@@ -65,7 +65,7 @@ namespace Model {
 		#endregion
 		#region ParentProperties
 		[RelationProperty(
-			"CompanyLocation_ServiceHeader", QueryDirection.ToParent)]
+			"CompanyLocation_ServiceHeader", QueryDirection.ParentQuery)]
 		public virtual CompanyLocation CompanyLocation  {
 			get {
                 CompanyLocation interceptedValue;
@@ -94,7 +94,7 @@ namespace Model {
 		#endregion
 		#region ParentProperties
 		[RelationProperty(
-			"CompanyInfo_ServiceHeader", QueryDirection.ToParent)]
+			"CompanyInfo_ServiceHeader", QueryDirection.ParentQuery)]
 		public virtual CompanyInfo CompanyInfo  {
 			get {
                 CompanyInfo interceptedValue;
@@ -123,7 +123,7 @@ namespace Model {
 		#endregion
 		#region ParentProperties
 		[RelationProperty(
-			"Customer_ServiceHeader", QueryDirection.ToParent)]
+			"Customer_ServiceHeader", QueryDirection.ParentQuery)]
 		public virtual Customer Customer  {
 			get {
                 Customer interceptedValue;
@@ -152,7 +152,7 @@ namespace Model {
 		#endregion
 		#region ParentProperties
 		[RelationProperty(
-			"Employee_ServiceHeader", QueryDirection.ToParent)]
+			"Employee_ServiceHeader", QueryDirection.ParentQuery)]
 		public virtual Employee Employee  {
 			get {
                 Employee interceptedValue;
@@ -181,7 +181,7 @@ namespace Model {
 		#endregion
 		#region ParentProperties
 		[RelationProperty(
-			"InvGroup_ServiceHeader", QueryDirection.ToParent)]
+			"InvGroup_ServiceHeader", QueryDirection.ParentQuery)]
 		public virtual InvGroup InvGroup  {
 			get {
                 InvGroup interceptedValue;
@@ -210,7 +210,7 @@ namespace Model {
 		#endregion
 		#region ParentProperties
 		[RelationProperty(
-			"ServiceObject_ServiceHeader", QueryDirection.ToParent)]
+			"ServiceObject_ServiceHeader", QueryDirection.ParentQuery)]
 		public virtual ServiceObject ServiceObject  {
 			get {
                 ServiceObject interceptedValue;
@@ -241,7 +241,7 @@ namespace Model {
 		#region ChildProperties
         // Properties that access child objects
 		[RelationProperty(
-			"ServiceHeader_ServiceTender", QueryDirection.ToChildren)]
+			"ServiceHeader_ServiceTender", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceTender> ServiceTenders {
 			get {
                 ReadOnlyEntityList<ServiceTender> interceptedValue;
@@ -256,7 +256,7 @@ namespace Model {
 		#region ChildProperties
         // Properties that access child objects
 		[RelationProperty(
-			"ServiceHeader_ServiceWork", QueryDirection.ToChildren)]
+			"ServiceHeader_ServiceWork", QueryDirection.ChildQuery)]
 		public virtual ReadOnlyEntityList<ServiceWork> ServiceWorks {
 			get {
                 ReadOnlyEntityList<ServiceWork> interceptedValue;

@@ -72,7 +72,7 @@ namespace Model {
     /// <summary>
     /// Creates a managed <see cref="RoleRights"/> Entity collection that contains all entities related to this entity.
     /// </summary>
-    [RelationProperty("SecurityRights_RoleRights", QueryDirection.ParentToChild)]
+    [RelationProperty("SecurityRights_RoleRights", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<RoleRights> RoleRightses {
       get {
         ReadOnlyEntityList<RoleRights> value;

@@ -16,7 +16,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the related <see cref="Inventory" /> entity.
     /// </summary>
-    [RelationProperty("Inventory_PODetail", QueryDirection.ParentOnly)]
+    [RelationProperty("Inventory_PODetail", QueryDirection.ParentQuery)]
     public virtual Inventory Inventory {
       get { Inventory retVal; if (this.GetInterceptor<Inventory>("Inventory", new PropertyGetterCore<Inventory>(this.GetInventoryImpl), out retVal)) return retVal; else return this.GetInventoryImpl(); }
       set { if (!this.SetInterceptor<Inventory>("Inventory", value, new PropertySetterCore<Inventory>(this.SetInventoryImpl))) this.SetInventoryImpl(value); }
@@ -38,7 +38,7 @@ namespace Model {
     /// <summary>
     /// Gets or sets the related <see cref="POHeader" /> entity.
     /// </summary>
-    [RelationProperty("POHeader_PODetail", QueryDirection.ParentOnly)]
+    [RelationProperty("POHeader_PODetail", QueryDirection.ParentQuery)]
     public virtual POHeader POHeader {
       get { POHeader retVal; if (this.GetInterceptor<POHeader>("POHeader", new PropertyGetterCore<POHeader>(this.GetPOHeaderImpl), out retVal)) return retVal; else return this.GetPOHeaderImpl(); }
       set { if (!this.SetInterceptor<POHeader>("POHeader", value, new PropertySetterCore<POHeader>(this.SetPOHeaderImpl))) this.SetPOHeaderImpl(value); }

@@ -85,7 +85,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="InvSN"/> entities.
     /// </summary>
-    [RelationProperty("ReceivingDetail_InvSN", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceivingDetail_InvSN", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<InvSN> InvSNs
     {
       get
@@ -103,7 +103,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Inventory"/> entity.
     /// </summary>
-    [RelationProperty("Inventory_ReceivingDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("Inventory_ReceivingDetail", QueryDirection.ParentQuery)]
     public virtual Inventory Inventory
     {
       get
@@ -140,7 +140,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="ReceivingHeader"/> entity.
     /// </summary>
-    [RelationProperty("ReceivingHeader_ReceivingDetail", QueryDirection.ParentOnly)]
+    [RelationProperty("ReceivingHeader_ReceivingDetail", QueryDirection.ParentQuery)]
     public virtual ReceivingHeader ReceivingHeader
     {
       get

@@ -84,7 +84,7 @@ namespace Model
     /// <summary>
     /// Gets the related <see cref="ReceivingDetail"/> entities.
     /// </summary>
-    [RelationProperty("ReceivingHeader_ReceivingDetail", QueryDirection.ChildrenOnly)]
+    [RelationProperty("ReceivingHeader_ReceivingDetail", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<ReceivingDetail> ReceivingDetails
     {
       get
@@ -102,7 +102,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="CompanyLocation"/> entity.
     /// </summary>
-    [RelationProperty("CompanyLocation_ReceivingHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("CompanyLocation_ReceivingHeader", QueryDirection.ParentQuery)]
     public virtual CompanyLocation CompanyLocation
     {
       get
@@ -139,7 +139,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Employee"/> entity.
     /// </summary>
-    [RelationProperty("Employee_ReceivingHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("Employee_ReceivingHeader", QueryDirection.ParentQuery)]
     public virtual Employee Employee
     {
       get
@@ -176,7 +176,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="POHeader"/> entity.
     /// </summary>
-    [RelationProperty("POHeader_ReceivingHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("POHeader_ReceivingHeader", QueryDirection.ParentQuery)]
     public virtual POHeader POHeader
     {
       get
@@ -213,7 +213,7 @@ namespace Model
     /// <summary>
     /// Gets or sets the related <see cref="Vendor"/> entity.
     /// </summary>
-    [RelationProperty("Vendor_ReceivingHeader", QueryDirection.ParentOnly)]
+    [RelationProperty("Vendor_ReceivingHeader", QueryDirection.ParentQuery)]
     public virtual Vendor Vendor
     {
       get
