@@ -196,10 +196,10 @@ namespace Model
       var tableMapping = new RdbTableMappingInfo(this);
       tableMapping.SourceOwnerName = "dbo";
       tableMapping.SourceTableName = "Role";
-      ((TableMappingInfo)tableMapping).ConcurrencyColumnName = "";
+      tableMapping.ConcurrencyColumnName = "";
       tableMapping.SourceColumnNames = "\"ID\", \"Name\", \"Description\", \"CompanyCode\", \"MaxDiscPerc\", \"CreateDate\", \"ModifyDate\", \"PriorityLevel\" ";
 
-      var columnMappings = ((TableMappingInfo)tableMapping).TableMapping.ColumnMappings;
+      var columnMappings = tableMapping.TableMapping.ColumnMappings;
       columnMappings.Clear();
       columnMappings.Add("ID", "Id");
       columnMappings.Add("Name", "Name");

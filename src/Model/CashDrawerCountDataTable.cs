@@ -26,7 +26,7 @@ namespace Model
         }
 
         public override string DataSourceKeyName {
-            get { return (string) "default"; }
+            get { return "default"; }
         }
 
         #region Column accessors

@@ -76,8 +76,7 @@ namespace Model {
     }
     public string CityStateZip {
         get {
-             string tmpStr = City + ", " + State + " " + Zip;
-            return tmpStr;
+            return City + ", " + State + " " + Zip;
         }
     }
     public string Country {

@@ -148,8 +148,7 @@ namespace Model
         {
             get
             {
-                string result = City + ", " + State + " " + Zip;
-                return result;
+                return City + ", " + State + " " + Zip;
             }
         }
 

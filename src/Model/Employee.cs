@@ -34,7 +34,7 @@ namespace Model {
     }
 
     public String CityStateZip {
-      get { String _Val = ""; _Val = City + ", " + State + " " + Zip; return _Val; }
+      get { return City + ", " + State + " " + Zip; }
     }
 
     public String Country {

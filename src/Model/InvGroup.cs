@@ -100,12 +100,11 @@ namespace Model {
     {
         get
         {
-            string cityStateZip = City 
+            return City 
                                         + ", " 
                                         + State 
                                         + " " 
                                         + Zip;
-        return cityStateZip;
         }
     }
     public string Country 

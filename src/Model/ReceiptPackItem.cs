@@ -31,7 +31,7 @@ namespace Model {
              row.InvGroupId = invGroupId;
              row.ItemNum = itemNum;
              row.PackageGroupId = packageGroupId;
-             row.Quantity = (long?)0;
+             row.Quantity = 0;
              row.ReceiptDetailId = receiptDetailId;
              return row;
          }
@@ -210,7 +210,7 @@ namespace Model {
 			info.SourceTableName = "ReceiptPackItem";
 			info.ConcurrencyColumnName = "";
 			info.SourceColumnNames = "\"Id\", \"ReceiptDetailId\", \"PackageGroupId\", \"ItemNum\", \"InvGroupId\", \"Quantity\", \"CompanyCode\" ";
-			System.Data.Common.DataColumnMappingCollection columnMappings = (System.Data.Common.DataColumnMappingCollection)info.TableMapping.ColumnMappings;
+			System.Data.Common.DataColumnMappingCollection columnMappings = info.TableMapping.ColumnMappings;
 			columnMappings.Clear();
 			columnMappings.Add("Id", "Id");
 			columnMappings.Add("ReceiptDetailId", "ReceiptDetailId");

@@ -25,13 +25,13 @@ namespace Model {
 			pPersMgr.GenerateId(result, TaxGroupIdEntityColumn);
 			result.AddToManager(); 
 			result.CompanyCode = companyCode;
-			result.FoodTaxRate = (Decimal) 0;
-			result.IsPerItem = (Boolean) false;
-			result.IsShipTax = (Boolean) false;
-			result.IsTaxInclusive = (Boolean) false;
-			result.RestockingFee = (Decimal) 0;
-			result.TaxGroup = (String) "";
-			result.TaxId = (String) "";
+			result.FoodTaxRate = 0m;
+			result.IsPerItem = false;
+			result.IsShipTax = false;
+			result.IsTaxInclusive = false;
+			result.RestockingFee = 0m;
+			result.TaxGroup = "";
+			result.TaxId = "";
 			result.TaxNum = null;
 			return result;
 		}

@@ -105,8 +105,7 @@ namespace Model
         {
             get
             {
-                string retval = City + ", " + State + " " + Zip;
-                return retval;
+                return City + ", " + State + " " + Zip;
             }
         }
 

@@ -57,7 +57,7 @@ namespace Model
             rowObj.Signature = pSignature;
             rowObj.SignMaximumX = pSignMaxX;
             rowObj.SignMaximumY = pSignMaxY;
-            rowObj.ReceiptChargeId = pReceiptChargeId == null ? (decimal?)null : (decimal)pReceiptChargeId;
+            rowObj.ReceiptChargeId = pReceiptChargeId;
             rowObj.TimeStamp = pTimeStamp;
             rowObj.AddToManager();
             return rowObj;

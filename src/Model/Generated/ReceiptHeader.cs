@@ -154,8 +154,7 @@ namespace Model {
         /// </summary>
         public String CityStateZip {
             get {
-                String temp = City + ", " + State + " " + Zip;
-                return temp;
+                return City + ", " + State + " " + Zip;
             }
         }
         #endregion // End of ReceiptHeader CityStateZip property
@@ -275,7 +274,7 @@ namespace Model {
                 return base.ReceiptType;
             }
             set {
-                if (value == (long)eReceiptType.Held) //5
+                if (value == eReceiptType.Held) //5
                 {
                     ReceiptDateTime = new Nullable<DateTime>(DateTime.Now);
                 }

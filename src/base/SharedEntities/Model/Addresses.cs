@@ -39,11 +39,11 @@ namespace Model {
 
     public string CityStateZip {
       get {
-        var city  = "";
+        var cityStateZip = "";
         try {
-          city = this.City.Trim() + ", " + this.State.Trim() + " " + this.Zip.Trim();
+          cityStateZip = this.City.Trim() + ", " + this.State.Trim() + " " + this.Zip.Trim();
         } catch {}
-        return city;
+        return cityStateZip;
       }
     }
 

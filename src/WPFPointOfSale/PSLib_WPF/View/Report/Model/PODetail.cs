@@ -103,13 +103,13 @@ namespace Model
             entity.PONum= pONum;
             entity.ItemNum = itemNum;
             entity.Description= description;
-            entity.Cost = (decimal)cost;
-            entity.LastCost = (decimal)lastCost;
-            entity.AvgCost = (decimal)avgCost;
-            entity.Quantity = (decimal)qtyOrder;
-            entity.ExtCost = (decimal)((decimal)cost * (decimal)qtyOrder);
+            entity.Cost = cost;
+            entity.LastCost = lastCost;
+            entity.AvgCost = avgCost;
+            entity.Quantity = qtyOrder;
+            entity.ExtCost = cost * qtyOrder;
             entity.POId = id;
-            entity.QtyFullfiled = ((decimal)0);
+            entity.QtyFullfiled = 0m;
             entity.FlashItemNum = "";
             entity.RsvdQty = 0;
             entity.AddToManager();
@@ -147,10 +147,10 @@ namespace Model
         {
             get 
             {
-                decimal result = (decimal)0;
+                decimal result = 0m;
                 try 
                 {
-                    result = (decimal)this.Quantity.Value - (decimal)this.QtyFullfiled.Value;
+                    result = this.Quantity.Value - this.QtyFullfiled.Value;
                 }
                 catch(Exception)
                 {
