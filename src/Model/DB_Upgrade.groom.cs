@@ -124,10 +124,9 @@ namespace Model {
                         }
                     }
 
-                    bool rValue = false;
-                    rValue = Convert.ToBoolean(dbCommand.ExecuteScalar());
+                    bool procExists = Convert.ToBoolean(dbCommand.ExecuteScalar());
 
-                    if (!rValue)
+                    if (!procExists)
                         return "Is Null";
 
                     return "Exists";

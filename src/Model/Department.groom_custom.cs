@@ -16,16 +16,16 @@ namespace Model {
 
         public static Departments Create(PersistenceManager pPersMgr, Int64 companyCode, string pDescription)
         {
-            var emp = (Departments)pPersMgr.CreateEntity(typeof(Departments));
+            var department = (Departments)pPersMgr.CreateEntity(typeof(Departments));
 
-            pPersMgr.GenerateId(emp, DepartmentsDataRow.DepartmentCodeEntityColumn);
-            emp.AddToManager();
+            pPersMgr.GenerateId(department, DepartmentsDataRow.DepartmentCodeEntityColumn);
+            department.AddToManager();
 
-            emp.Description = pDescription;
-            emp.CompanyCode = companyCode;
-            emp.IsTaxable = true;
+            department.Description = pDescription;
+            department.CompanyCode = companyCode;
+            department.IsTaxable = true;
 
-            return emp;
+            return department;
         }
 
         public bool? tempIsTaxable { get; set; }

@@ -77,7 +77,7 @@ namespace Model {
                 if (pArgs.Length != 0)
                 {
                     RealTimeInvQtyUpdate qtyUpdates = (RealTimeInvQtyUpdate)pArgs[0];
-                    long repairCompanyCode = qtyUpdates.CompanyCode;
+                    long updateCompanyCode = qtyUpdates.CompanyCode;
 
                     foreach (RealTimeQtyUpdate qtyUpdate in qtyUpdates.QtyUpdate)
                     {
@@ -94,7 +94,7 @@ namespace Model {
                         procUpdateQty.CommandType = System.Data.CommandType.StoredProcedure;
                         SqlParameter companyCode = new SqlParameter("@pCompanyCode", System.Data.SqlDbType.BigInt);
                         companyCode.Direction = System.Data.ParameterDirection.Input;
-                        companyCode.Value = repairCompanyCode;
+                        companyCode.Value = updateCompanyCode;
                         procUpdateQty.Parameters.Add(companyCode);
 
                         SqlParameter valueChange = new SqlParameter("@pValueChange", System.Data.SqlDbType.BigInt);
@@ -158,9 +158,7 @@ namespace Model {
                 if (pArgs.Length != 0)
                 {
                     RealTimeInvQtyUpdate qtyUpdates = (RealTimeInvQtyUpdate)pArgs[0];
-                    long repairCompanyCode = qtyUpdates.CompanyCode;
-
-                    foreach (RealTimeQtyFieldSet execSetArray in qtyUpdates.FieldSet)
+                    foreach (RealTimeQtyFieldSet fieldSet in qtyUpdates.FieldSet)
                     {
                         IDataSourceKey dsk = pPm.GetDataSourceKey(typeof(InvStoreQuantity));
                         RdbKey key = dsk as RdbKey;
@@ -172,10 +170,10 @@ namespace Model {
                         SqlConnection dbConn = new SqlConnection(connectionString);
                         dbConn.Open();
                         
-                        SqlCommand updateField = new SqlCommand(execSetArray.StoredProcName, dbConn);
+                        SqlCommand updateField = new SqlCommand(fieldSet.StoredProcName, dbConn);
                         updateField.CommandType = System.Data.CommandType.StoredProcedure;
                         
-                        foreach(SqlParameter param in execSetArray.sqlParameters)
+                        foreach(SqlParameter param in fieldSet.sqlParameters)
                         {
                             updateField.Parameters.Add(param);
                         }

@@ -79,49 +79,49 @@ namespace Model {
     
     public string WkstName {
       get {
-        string v_ = "";
+        string result = "";
         try {
-          v_ = CompanyLocation.StoreNum.Trim();
+          result = CompanyLocation.StoreNum.Trim();
         }
         catch {}
-        return v_;
+        return result;
       }
     }
     
     public string StoreName {
       get {
-        string v_ = "";
+        string result = "";
         try {
-          v_ = CompanyLocation.StoreName;
+          result = CompanyLocation.StoreName;
         }
         catch {}
-        return v_;
+        return result;
       }
     }
     
     public decimal Amount {
       get {
-        decimal v_ = 0M;
+        decimal result = 0M;
         try {
-          if (TenderID.HasValue) v_ = ReceiptTender.Amount.Value;
+          if (TenderID.HasValue) result = ReceiptTender.Amount.Value;
         }
         catch {}
-        return v_;
+        return result;
       }
     }
     
     public string CardLast4 {
       get {
-        string v_ = "";
+        string result = "";
         try {
-          string t_ = MaskedCardNumber.Trim();
-          while (t_.Length > 4) t_ = t_.Substring(1);
-          v_ = t_;
+          string lastFour = MaskedCardNumber.Trim();
+          while (lastFour.Length > 4) lastFour = lastFour.Substring(1);
+          result = lastFour;
         }
         catch {
-          v_ = MaskedCardNumber;
+          result = MaskedCardNumber;
         }
-        return v_;
+        return result;
       }
     }
 

@@ -18,45 +18,45 @@ namespace Model
 
         public static ReceiptDetail Create(PersistenceManager pPersMgr, long? companyCode, long? invGroupId, string locationId, long? receiptNum)
         {
-            var xEntity = (ReceiptDetail)pPersMgr.CreateEntity(typeof(ReceiptDetail));
-            pPersMgr.GenerateId(xEntity,ReceiptDetail.IdEntityColumn);
+            var entity = (ReceiptDetail)pPersMgr.CreateEntity(typeof(ReceiptDetail));
+            pPersMgr.GenerateId(entity,ReceiptDetail.IdEntityColumn);
 
-            xEntity.AddToManager();
+            entity.AddToManager();
 
-            xEntity.Barcode = "";
-            xEntity.CategoryCode = null;
-            xEntity.CompanyCode = companyCode;
-            xEntity.Cost = 0;
-            xEntity.Description = "";
-            xEntity.DiscPerc = 0;
-            xEntity.DiscReason = "";
-            xEntity.EmployeeId = null;
-            xEntity.ExtPrice = 0;
-            xEntity.InvGroupId = invGroupId;
-            xEntity.InvSNId = null;
-            xEntity.InvTaxId = null;
-            xEntity.IsARPayment = false;
-            xEntity.IsGCActivation = false;
-            xEntity.IsGiftItem = false;
-            xEntity.IsPriceLevelUsed = false;
-            xEntity.IsSplit = false;
-            xEntity.ItemNum = null;
-            xEntity.LocationId = locationId;
-            xEntity.Notes = "";
-            xEntity.OrigPrice = 0;
-            xEntity.Price = 0;
-            xEntity.Quantity = 0;
-            xEntity.ReceiptNum = receiptNum;
-            xEntity.ReceiptType = null;
-            xEntity.ReturnDetailId = null;
-            xEntity.ReturnQty = 0;
-            xEntity.ReturnSoDetailId = null;
-            xEntity.ReturnType = "";
-            xEntity.SaleCouponHeaderId = null;
-            xEntity.SaleDate = null;
-            xEntity.Tax = 0;
+            entity.Barcode = "";
+            entity.CategoryCode = null;
+            entity.CompanyCode = companyCode;
+            entity.Cost = 0;
+            entity.Description = "";
+            entity.DiscPerc = 0;
+            entity.DiscReason = "";
+            entity.EmployeeId = null;
+            entity.ExtPrice = 0;
+            entity.InvGroupId = invGroupId;
+            entity.InvSNId = null;
+            entity.InvTaxId = null;
+            entity.IsARPayment = false;
+            entity.IsGCActivation = false;
+            entity.IsGiftItem = false;
+            entity.IsPriceLevelUsed = false;
+            entity.IsSplit = false;
+            entity.ItemNum = null;
+            entity.LocationId = locationId;
+            entity.Notes = "";
+            entity.OrigPrice = 0;
+            entity.Price = 0;
+            entity.Quantity = 0;
+            entity.ReceiptNum = receiptNum;
+            entity.ReceiptType = null;
+            entity.ReturnDetailId = null;
+            entity.ReturnQty = 0;
+            entity.ReturnSoDetailId = null;
+            entity.ReturnType = "";
+            entity.SaleCouponHeaderId = null;
+            entity.SaleDate = null;
+            entity.Tax = 0;
 
-            return xEntity;
+            return entity;
         }
 
         public string Attribute
@@ -207,14 +207,14 @@ namespace Model
         {
             get 
             {
-                decimal xOrigExtPrice = new decimal();
+                decimal origExtPrice = new decimal();
                 try
                 {
-                    xOrigExtPrice = (decimal)OrigPrice * (decimal)Quantity;
+                    origExtPrice = (decimal)OrigPrice * (decimal)Quantity;
                 }
                 catch { };
 
-                return xOrigExtPrice;
+                return origExtPrice;
             }
         }
         

@@ -34,70 +34,70 @@ namespace Model {
     /// The entity will be created with its default values and the Adding entity state.
     /// </remarks>
     public static POHeader Create(PersistenceManager pPersMgr, System.Nullable<long> companyCode, long poNum, string locationId ) {
-      POHeader tmpEnty = (POHeader) pPersMgr.CreateEntity(typeof(POHeader));
-      pPersMgr.GenerateId(tmpEnty, POHeader.IdEntityColumn);
+      POHeader entity = (POHeader) pPersMgr.CreateEntity(typeof(POHeader));
+      pPersMgr.GenerateId(entity, POHeader.IdEntityColumn);
  
       // Add newly created entity to specified manager.
-      tmpEnty.AddToManager();
-      tmpEnty.AddressId = default(Nullable<long>);
-      tmpEnty.CancelDate = default(Nullable<DateTime>);
-      tmpEnty.Comment = "";
-      tmpEnty.CompanyCode = companyCode;
-      tmpEnty.ConfirmationNum = "";
-      tmpEnty.CreatedBy = default(Nullable<long>);
-      tmpEnty.EmployeeId = default(Nullable<long>);
-      tmpEnty.Fob = "";
-      tmpEnty.Freight = Convert.ToDecimal(0);
-      tmpEnty.Inactive = Convert.ToBoolean(0);
-      tmpEnty.ItemCost = Convert.ToDecimal(0);
+      entity.AddToManager();
+      entity.AddressId = default(Nullable<long>);
+      entity.CancelDate = default(Nullable<DateTime>);
+      entity.Comment = "";
+      entity.CompanyCode = companyCode;
+      entity.ConfirmationNum = "";
+      entity.CreatedBy = default(Nullable<long>);
+      entity.EmployeeId = default(Nullable<long>);
+      entity.Fob = "";
+      entity.Freight = Convert.ToDecimal(0);
+      entity.Inactive = Convert.ToBoolean(0);
+      entity.ItemCost = Convert.ToDecimal(0);
 
-      tmpEnty.LocationId = locationId;
-      tmpEnty.OrderDateTime = default(Nullable<DateTime>);
-      tmpEnty.Paid = Convert.ToBoolean(0);
-      tmpEnty.ParentPoId = default(Nullable<long>);
-      tmpEnty.ParentPOLocation = null;
-      tmpEnty.ParentPONum = default(Nullable<long>);
-      tmpEnty.PoMessage = "";
-      tmpEnty.PONum = poNum;
-      tmpEnty.POType = "";
-      tmpEnty.Printed = Convert.ToBoolean(0);
-      tmpEnty.SOId = default(Nullable<long>);
-      tmpEnty.Status = "";
-      tmpEnty.Terms = "";
-      tmpEnty.Total = Convert.ToDecimal(0);
-      tmpEnty.VendorCode = null;
-      tmpEnty.WebOrderId = default(Nullable<long>);
-      return tmpEnty;
+      entity.LocationId = locationId;
+      entity.OrderDateTime = default(Nullable<DateTime>);
+      entity.Paid = Convert.ToBoolean(0);
+      entity.ParentPoId = default(Nullable<long>);
+      entity.ParentPOLocation = null;
+      entity.ParentPONum = default(Nullable<long>);
+      entity.PoMessage = "";
+      entity.PONum = poNum;
+      entity.POType = "";
+      entity.Printed = Convert.ToBoolean(0);
+      entity.SOId = default(Nullable<long>);
+      entity.Status = "";
+      entity.Terms = "";
+      entity.Total = Convert.ToDecimal(0);
+      entity.VendorCode = null;
+      entity.WebOrderId = default(Nullable<long>);
+      return entity;
     }
 
     public static POHeader Create(PersistenceManager pPersMgr, string LocationId
                       , long PONum, long AddressId, long EmployeeId, long CompanyCode, string VendorCode) {
 
-      POHeader tmpEnty = (POHeader)pPersMgr.CreateEntity(typeof(POHeader));
-      pPersMgr.GenerateId(tmpEnty, POHeader.IdEntityColumn);
+      POHeader entity = (POHeader)pPersMgr.CreateEntity(typeof(POHeader));
+      pPersMgr.GenerateId(entity, POHeader.IdEntityColumn);
 
       // Add newly created entity to specified manager.
-      tmpEnty.AddToManager();
-      tmpEnty.LocationId = LocationId;
-      tmpEnty.CompanyCode = CompanyCode;
-      tmpEnty.PONum = PONum;
-      tmpEnty.AddressId = AddressId;
-      tmpEnty.OrderDateTime = DateTime.Today;
-      tmpEnty.EmployeeId = EmployeeId;
-      tmpEnty.VendorCode = VendorCode;
-      tmpEnty.IsLocked = false;
-      tmpEnty.Inactive = false;
-      tmpEnty.Paid = false;
-      tmpEnty.Freight = 0;
-      tmpEnty.Total = 0;
-      tmpEnty.ItemCost = 0;
-      tmpEnty.Status = "Open";
-      tmpEnty.Printed = false;
-      tmpEnty.Fob = "";
-      tmpEnty.ConfirmationNum = "";
-      tmpEnty.PoMessage = "";
+      entity.AddToManager();
+      entity.LocationId = LocationId;
+      entity.CompanyCode = CompanyCode;
+      entity.PONum = PONum;
+      entity.AddressId = AddressId;
+      entity.OrderDateTime = DateTime.Today;
+      entity.EmployeeId = EmployeeId;
+      entity.VendorCode = VendorCode;
+      entity.IsLocked = false;
+      entity.Inactive = false;
+      entity.Paid = false;
+      entity.Freight = 0;
+      entity.Total = 0;
+      entity.ItemCost = 0;
+      entity.Status = "Open";
+      entity.Printed = false;
+      entity.Fob = "";
+      entity.ConfirmationNum = "";
+      entity.PoMessage = "";
 
-      return tmpEnty;
+      return entity;
     }
 
     public string StationName {
@@ -108,74 +108,74 @@ namespace Model {
 
     public string StoreName {
       get {
-        string nameRet = "";
+        string result = "";
         try {
-          nameRet = CompanyLocation.StoreName;
+          result = CompanyLocation.StoreName;
         } catch { }
-        return nameRet;
+        return result;
       }
     }
 
     public string PoNumFull {
       get {
-        string nameRet = "";
+        string result = "";
         try {
-          nameRet += StationName.Trim();
+          result += StationName.Trim();
         } catch { }
         try {
-          nameRet += "-" + PONum.ToString();
+          result += "-" + PONum.ToString();
         } catch { }
-        return nameRet;
+        return result;
       }
     }
 
     public string Address1 {
       get {
-        string nameRet = "";
+        string result = "";
         try {
-          nameRet = CompanyLocation.InvGroup.Address1;
+          result = CompanyLocation.InvGroup.Address1;
         } catch { }
-        return nameRet;
+        return result;
       }
     }
 
     public string Address2 {
       get {
-        string nameRet = "";
+        string result = "";
         try {
-          nameRet = CompanyLocation.InvGroup.Address2;
+          result = CompanyLocation.InvGroup.Address2;
         } catch { }
-        return nameRet;
+        return result;
       }
     }
 
     public string City {
       get {
-        string nameRet = "";
+        string result = "";
         try {
-          nameRet = CompanyLocation.InvGroup.City;
+          result = CompanyLocation.InvGroup.City;
         } catch { }
-        return nameRet;
+        return result;
       }
     }
 
     public string State {
       get {
-        string nameRet = "";
+        string result = "";
         try {
-          nameRet = CompanyLocation.InvGroup.State;
+          result = CompanyLocation.InvGroup.State;
         } catch { }
-        return nameRet;
+        return result;
       }
     }
 
     public string Zip {
       get {
-        string nameRet = "";
+        string result = "";
         try {
-          nameRet = CompanyLocation.InvGroup.Zip;
+          result = CompanyLocation.InvGroup.Zip;
         } catch { }
-        return nameRet;
+        return result;
       }
     }
 
@@ -321,9 +321,9 @@ namespace Model {
         var query = new RdbQuery(typeof(POHeader));
         query.AddClause(POHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.EQ, locationId);
         query.AddOrderBy(POHeaderDataRow.PONumEntityColumn, ListSortDirection.Descending);
-        var pO = pPm.GetEntity<POHeader>(query, QueryStrategy.Normal);
-        if (pO != null && !pO.IsNullEntity && pO.LocationId != null) {
-          return pO.PONum + 1;
+        var lastPo = pPm.GetEntity<POHeader>(query, QueryStrategy.Normal);
+        if (lastPo != null && !lastPo.IsNullEntity && lastPo.LocationId != null) {
+          return lastPo.PONum + 1;
         } else {
           return 1000;
         }

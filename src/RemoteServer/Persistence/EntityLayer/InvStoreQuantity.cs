@@ -16,7 +16,7 @@ namespace Model {
   ///</summary>
   /// <seealso cref="InvStoreQuantityDataRow" />
   public partial class InvStoreQuantity : InvStoreQuantityDataRow {
-    #region Bent Constructors
+    #region Entity creation
     /// <summary>
     /// Initializes a new instance.
     /// </summary>

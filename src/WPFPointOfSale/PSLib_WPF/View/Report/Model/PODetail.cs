@@ -95,12 +95,12 @@ namespace Model
             return (entity);
         }
 
-        public static PODetail Create(PersistenceManager mPersMgr, String locationId, long pONum, long itemNum, String description, decimal cost, decimal lastCost, decimal avgCost, decimal qtyOrder, long id)                
+        public static PODetail Create(PersistenceManager pPersMgr, String locationId, long poNum, long itemNum, String description, decimal cost, decimal lastCost, decimal avgCost, decimal qtyOrder, long poId)                
         {
-            PODetail entity = (PODetail)mPersMgr.CreateEntity(typeof(PODetail));
-            mPersMgr.GenerateId(entity, PODetail.IdEntityColumn);
+            PODetail entity = (PODetail)pPersMgr.CreateEntity(typeof(PODetail));
+            pPersMgr.GenerateId(entity, PODetail.IdEntityColumn);
             entity.LocationId = locationId;
-            entity.PONum= pONum;
+            entity.PONum= poNum;
             entity.ItemNum = itemNum;
             entity.Description= description;
             entity.Cost = cost;
@@ -108,7 +108,7 @@ namespace Model
             entity.AvgCost = avgCost;
             entity.Quantity = qtyOrder;
             entity.ExtCost = cost * qtyOrder;
-            entity.POId = id;
+            entity.POId = poId;
             entity.QtyFullfiled = 0m;
             entity.FlashItemNum = "";
             entity.RsvdQty = 0;
