@@ -8,7 +8,6 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 
 namespace Model {
-  // Source table dbo.Employee: no evidence of another name (as every other table of the model).
   [Serializable, BindingBrowsable(false)]
   public class EmployeeDataTable : EntityTable, IRdbTable {
     
