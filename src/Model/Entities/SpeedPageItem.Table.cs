@@ -169,13 +169,13 @@ using System.Data.Common;
     #region TableMappingInfo
 
     protected override TableMappingInfo CreateTableMappingInfo() {
-      RdbTableMappingInfo tempResult180 = new RdbTableMappingInfo(this);
-      tempResult180.SourceOwnerName = "dbo";
-      tempResult180.SourceTableName = "SpeedPageItem";
-      tempResult180.ConcurrencyColumnName = "";
-      tempResult180.SourceColumnNames = "\"Id\", \"PageId\", \"Col\", \"Row\", \"ItemNum\", \"AffectsInv\", \"ColorArgb\", \"CompanyCode" +
+      RdbTableMappingInfo tableMappingInfo = new RdbTableMappingInfo(this);
+      tableMappingInfo.SourceOwnerName = "dbo";
+      tableMappingInfo.SourceTableName = "SpeedPageItem";
+      tableMappingInfo.ConcurrencyColumnName = "";
+      tableMappingInfo.SourceColumnNames = "\"Id\", \"PageId\", \"Col\", \"Row\", \"ItemNum\", \"AffectsInv\", \"ColorArgb\", \"CompanyCode" +
           "\", \"CreateDate\", \"ModifyDate\" ";
-      DataColumnMappingCollection dsMappings = tempResult180.TableMapping.ColumnMappings;
+      DataColumnMappingCollection dsMappings = tableMappingInfo.TableMapping.ColumnMappings;
       dsMappings.Clear();
       dsMappings.Add("Id", "Id");
       dsMappings.Add("PageId", "PageId");
@@ -187,7 +187,7 @@ using System.Data.Common;
       dsMappings.Add("CompanyCode", "CompanyCode");
       dsMappings.Add("CreateDate", "CreateDate");
       dsMappings.Add("ModifyDate", "ModifyDate");
-      return tempResult180;
+      return tableMappingInfo;
     }
     
     /// Update table mapping info after any schema changes. 

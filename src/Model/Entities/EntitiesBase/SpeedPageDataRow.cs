@@ -69,8 +69,8 @@ using System.Linq.Expressions;
     [RelationPropertyAttribute("SpeedMenu_SpeedPage", QueryDirection.ParentQuery)]
     public virtual SpeedMenu SpeedMenu {
       get {
-        SpeedMenu tempResult130;
-        if (this.GetInterceptor<SpeedMenu>("SpeedMenu", delegate () { return GetSpeedMenuImpl(); }, out tempResult130)) return tempResult130; else
+        SpeedMenu interceptedValue;
+        if (this.GetInterceptor<SpeedMenu>("SpeedMenu", delegate () { return GetSpeedMenuImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetSpeedMenuImpl();
       }
       set {
@@ -103,8 +103,8 @@ using System.Linq.Expressions;
     [RelationPropertyAttribute("SpeedPage_SpeedPageItem", QueryDirection.ChildQuery)]
     public virtual ReadOnlyEntityList<SpeedPageItem> SpeedPageItems {
       get {
-        ReadOnlyEntityList<SpeedPageItem> tempResult131;
-        if (this.GetInterceptor<ReadOnlyEntityList<SpeedPageItem>>("SpeedPageItems", delegate () { return GetSpeedPageItemsImpl(); }, out tempResult131)) return tempResult131; else
+        ReadOnlyEntityList<SpeedPageItem> interceptedValue;
+        if (this.GetInterceptor<ReadOnlyEntityList<SpeedPageItem>>("SpeedPageItems", delegate () { return GetSpeedPageItemsImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetSpeedPageItemsImpl();
       }
     }
@@ -134,8 +134,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual long PageId {
       get {
-        long tempResult132;
-        if (this.GetInterceptor<long>("PageId", delegate () { return GetPageIdImpl(); }, out tempResult132)) return tempResult132; else
+        long interceptedValue;
+        if (this.GetInterceptor<long>("PageId", delegate () { return GetPageIdImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetPageIdImpl();
       }
     }
@@ -163,8 +163,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(string))]
     public virtual string PageName {
       get {
-        string tempResult133;
-        if (this.GetInterceptor<string>("PageName", delegate () { return GetPageNameImpl(); }, out tempResult133)) return tempResult133; else
+        string interceptedValue;
+        if (this.GetInterceptor<string>("PageName", delegate () { return GetPageNameImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetPageNameImpl();
       }
       set {
@@ -200,8 +200,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> Cols {
       get {
-        Nullable<long> tempResult134;
-        if (this.GetInterceptor<Nullable<long>>("Cols", delegate () { return GetColsImpl(); }, out tempResult134)) return tempResult134; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("Cols", delegate () { return GetColsImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetColsImpl();
       }
       set {
@@ -237,8 +237,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> Rows {
       get {
-        Nullable<long> tempResult135;
-        if (this.GetInterceptor<Nullable<long>>("Rows", delegate () { return GetRowsImpl(); }, out tempResult135)) return tempResult135; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("Rows", delegate () { return GetRowsImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetRowsImpl();
       }
       set {
@@ -274,8 +274,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(bool))]
     public virtual Nullable<bool> AffectsInv {
       get {
-        Nullable<bool> tempResult136;
-        if (this.GetInterceptor<Nullable<bool>>("AffectsInv", delegate () { return GetAffectsInvImpl(); }, out tempResult136)) return tempResult136; else
+        Nullable<bool> interceptedValue;
+        if (this.GetInterceptor<Nullable<bool>>("AffectsInv", delegate () { return GetAffectsInvImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetAffectsInvImpl();
       }
       set {
@@ -311,8 +311,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> SpeedMenuId {
       get {
-        Nullable<long> tempResult137;
-        if (this.GetInterceptor<Nullable<long>>("SpeedMenuId", delegate () { return GetSpeedMenuIdImpl(); }, out tempResult137)) return tempResult137; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("SpeedMenuId", delegate () { return GetSpeedMenuIdImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetSpeedMenuIdImpl();
       }
       set {
@@ -348,8 +348,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(int))]
     public virtual Nullable<int> Position {
       get {
-        Nullable<int> tempResult138;
-        if (this.GetInterceptor<Nullable<int>>("Position", delegate () { return GetPositionImpl(); }, out tempResult138)) return tempResult138; else
+        Nullable<int> interceptedValue;
+        if (this.GetInterceptor<Nullable<int>>("Position", delegate () { return GetPositionImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetPositionImpl();
       }
       set {
@@ -386,8 +386,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> CompanyCode {
       get {
-        Nullable<long> tempResult139;
-        if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate () { return GetCompanyCodeImpl(); }, out tempResult139)) return tempResult139; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate () { return GetCompanyCodeImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetCompanyCodeImpl();
       }
       set {
@@ -424,8 +424,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(System.DateTime))]
     public virtual Nullable<System.DateTime> CreateDate {
       get {
-        Nullable<System.DateTime> tempResult140;
-        if (this.GetInterceptor<Nullable<System.DateTime>>("CreateDate", delegate () { return GetCreateDateImpl(); }, out tempResult140)) return tempResult140; else
+        Nullable<System.DateTime> interceptedValue;
+        if (this.GetInterceptor<Nullable<System.DateTime>>("CreateDate", delegate () { return GetCreateDateImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetCreateDateImpl();
       }
       set {
@@ -462,8 +462,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(System.DateTime))]
     public virtual Nullable<System.DateTime> ModifyDate {
       get {
-        Nullable<System.DateTime> tempResult141;
-        if (this.GetInterceptor<Nullable<System.DateTime>>("ModifyDate", delegate () { return GetModifyDateImpl(); }, out tempResult141)) return tempResult141; else
+        Nullable<System.DateTime> interceptedValue;
+        if (this.GetInterceptor<Nullable<System.DateTime>>("ModifyDate", delegate () { return GetModifyDateImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetModifyDateImpl();
       }
       set {

@@ -79,8 +79,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> Id {
       get {
-        Nullable<long> tempResult170;
-        if (this.GetInterceptor<Nullable<long>>("Id", delegate () { return GetIdImpl(); }, out tempResult170)) return tempResult170; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("Id", delegate () { return GetIdImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetIdImpl();
       }
       set {
@@ -116,8 +116,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> PageId {
       get {
-        Nullable<long> tempResult171;
-        if (this.GetInterceptor<Nullable<long>>("PageId", delegate () { return GetPageIdImpl(); }, out tempResult171)) return tempResult171; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("PageId", delegate () { return GetPageIdImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetPageIdImpl();
       }
       set {
@@ -153,8 +153,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> Col {
       get {
-        Nullable<long> tempResult172;
-        if (this.GetInterceptor<Nullable<long>>("Col", delegate () { return GetColImpl(); }, out tempResult172)) return tempResult172; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("Col", delegate () { return GetColImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetColImpl();
       }
       set {
@@ -190,8 +190,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> Row {
       get {
-        Nullable<long> tempResult173;
-        if (this.GetInterceptor<Nullable<long>>("Row", delegate () { return GetRowImpl(); }, out tempResult173)) return tempResult173; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("Row", delegate () { return GetRowImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetRowImpl();
       }
       set {
@@ -227,8 +227,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> ItemNum {
       get {
-        Nullable<long> tempResult174;
-        if (this.GetInterceptor<Nullable<long>>("ItemNum", delegate () { return GetItemNumImpl(); }, out tempResult174)) return tempResult174; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("ItemNum", delegate () { return GetItemNumImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetItemNumImpl();
       }
       set {
@@ -264,8 +264,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(bool))]
     public virtual Nullable<bool> AffectsInv {
       get {
-        Nullable<bool> tempResult175;
-        if (this.GetInterceptor<Nullable<bool>>("AffectsInv", delegate () { return GetAffectsInvImpl(); }, out tempResult175)) return tempResult175; else
+        Nullable<bool> interceptedValue;
+        if (this.GetInterceptor<Nullable<bool>>("AffectsInv", delegate () { return GetAffectsInvImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetAffectsInvImpl();
       }
       set {
@@ -301,8 +301,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> ColorArgb {
       get {
-        Nullable<long> tempResult176;
-        if (this.GetInterceptor<Nullable<long>>("ColorArgb", delegate () { return GetColorArgbImpl(); }, out tempResult176)) return tempResult176; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("ColorArgb", delegate () { return GetColorArgbImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetColorArgbImpl();
       }
       set {
@@ -339,8 +339,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(long))]
     public virtual Nullable<long> CompanyCode {
       get {
-        Nullable<long> tempResult177;
-        if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate () { return GetCompanyCodeImpl(); }, out tempResult177)) return tempResult177; else
+        Nullable<long> interceptedValue;
+        if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate () { return GetCompanyCodeImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetCompanyCodeImpl();
       }
       set {
@@ -377,8 +377,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(System.DateTime))]
     public virtual Nullable<System.DateTime> CreateDate {
       get {
-        Nullable<System.DateTime> tempResult178;
-        if (this.GetInterceptor<Nullable<System.DateTime>>("CreateDate", delegate () { return GetCreateDateImpl(); }, out tempResult178)) return tempResult178; else
+        Nullable<System.DateTime> interceptedValue;
+        if (this.GetInterceptor<Nullable<System.DateTime>>("CreateDate", delegate () { return GetCreateDateImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetCreateDateImpl();
       }
       set {
@@ -415,8 +415,8 @@ using System.Linq.Expressions;
     [DBDataTypeAttribute(typeof(System.DateTime))]
     public virtual Nullable<System.DateTime> ModifyDate {
       get {
-        Nullable<System.DateTime> tempResult179;
-        if (this.GetInterceptor<Nullable<System.DateTime>>("ModifyDate", delegate () { return GetModifyDateImpl(); }, out tempResult179)) return tempResult179; else
+        Nullable<System.DateTime> interceptedValue;
+        if (this.GetInterceptor<Nullable<System.DateTime>>("ModifyDate", delegate () { return GetModifyDateImpl(); }, out interceptedValue)) return interceptedValue; else
         return GetModifyDateImpl();
       }
       set {
