@@ -12,7 +12,6 @@ namespace BackEndHost {
   public static class Program {
     public static void Main() {
       var pm = new PersistenceManager();
-      IPrincipal principal = new GenericPrincipal(new GenericIdentity("backend"), new string[0]);
 
       var company = (CompanyInfo)pm.CreateEntity(typeof(CompanyInfo));
       company[company.CompanyCodeColumn] = 1L;
@@ -39,6 +38,9 @@ namespace BackEndHost {
       employee.FirstName = "Ada";
       employee.LastName = "Byron";
       employee.Addresses = address;
+      employee.UserName = "ada";
+      employee.IsSysadmin = true;
+      IPrincipal principal = new GenericPrincipal(new GenericIdentity(employee.UserName), new string[0]);
 
       Inventory pen = Inventory.Create(pm, companyCode);
       pen.Sku = "1200";

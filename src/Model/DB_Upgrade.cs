@@ -19,6 +19,8 @@ namespace Model {
         {
             try
             {
+                if (!IsSysadmin(pPrincipal, pPm))
+                    return "Update DB Error: " + pPrincipal.Identity.Name + " is not a system administrator.";
                 IDataSourceKey sourceKey = pPm.GetDataSourceKey(typeof(DB_Upgrade));
                 RdbKey rdbKey = (sourceKey as RdbKey);
                 string conn = rdbKey.ConnectionString;
@@ -59,6 +61,8 @@ namespace Model {
         {
             try
             {
+                if (!IsSysadmin(pPrincipal, pPm))
+                    return "Update DB Error: " + pPrincipal.Identity.Name + " is not a system administrator.";
                 IDataSourceKey sourceKey = pPm.GetDataSourceKey(typeof(DB_Upgrade));
                 RdbKey rdbKey = (sourceKey as RdbKey);
                 string conn = rdbKey.ConnectionString;
@@ -143,6 +147,14 @@ namespace Model {
             }
 
             return "Exists";
+        }
+
+        private static bool IsSysadmin(IPrincipal pPrincipal, PersistenceManager pPm)
+        {
+            RdbQuery query = new RdbQuery(typeof(Employee));
+            query.AddClause(Employee.UserNameEntityColumn, EntityQueryOp.EQ, pPrincipal.Identity.Name);
+            query.AddClause(Employee.IsSysadminEntityColumn, EntityQueryOp.EQ, true);
+            return !pPm.GetEntity<Employee>(query, QueryStrategy.Normal).IsNullEntity;
         }
     }
 

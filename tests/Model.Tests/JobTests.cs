@@ -188,7 +188,16 @@ namespace Model.Tests {
     [Fact]
     public void SchemaUpgradeEndsInItsOwnErrorTextWithoutAServer() {
       var pm = new PersistenceManager();
+      Assert.Equal("Update DB Error: test is not a system administrator.",
+        RpcHost.Invoke(Principal, pm, typeof(DB_Upgrade), "UpdateSchema", "ALTER TABLE Inventory ADD Note int\nGO\r"));
+      Assert.Equal("Update DB Error: test is not a system administrator.",
+        RpcHost.Invoke(Principal, pm, typeof(DB_Upgrade), "AddStoredProc", "CREATE PROCEDURE procNothing AS SELECT 1"));
 
+      var admin = (Employee)pm.CreateEntity(typeof(Employee));
+      pm.GenerateId(admin, EmployeeDataRow.EmployeeIdEntityColumn);
+      admin.AddToManager();
+      admin.UserName = "test";
+      admin.IsSysadmin = true;
       var result = (string)RpcHost.Invoke(Principal, pm, typeof(DB_Upgrade), "UpdateSchema", "ALTER TABLE Inventory ADD Note int\nGO\r");
 
       Assert.StartsWith("General Error: ", result);
