@@ -142,11 +142,10 @@ namespace Model {
                     return s;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                return "General Error: " + ex.Message;
             }
-
-            return "Exists";
         }
 
         private static bool IsSysadmin(IPrincipal pPrincipal, PersistenceManager pPm)

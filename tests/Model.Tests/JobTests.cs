@@ -201,6 +201,7 @@ namespace Model.Tests {
       var result = (string)RpcHost.Invoke(Principal, pm, typeof(DB_Upgrade), "UpdateSchema", "ALTER TABLE Inventory ADD Note int\nGO\r");
 
       Assert.StartsWith("General Error: ", result);
+      Assert.NotEqual("Exists", RpcHost.Invoke(Principal, pm, typeof(DB_Upgrade), "CheckStoredProcExists", "procNothing"));
     }
   }
 }
